@@ -1,0 +1,23 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class sense : MonoBehaviour {
+	
+	// Use this for initialization
+	void Start () {
+	
+	}
+	void OnEnable () {
+		
+		// Integer fields are cast to float first; integer division would give 0 below the maximum.
+		float senNext = (float)vPlayer.Instance.senseLevel / (float)vPlayer.Instance.maxSense;
+		// Bar width scales to 250 at full, e.g. 3 of 10 gives 75.
+		vPlayer.Instance.CanvasSenseBar.GetComponent<RectTransform>().sizeDelta = new Vector2(senNext * (float)250, 12);
+		vPlayer.Instance.CanvasSenseText.text = vPlayer.Instance.maxSense + "/" + vPlayer.Instance.senseLevel;
+	}
+	public void showPacks(){
+        if (vPlayer.Instance.sorguActive == 0){
+			vPlayer.Instance.CanvasPacks.SetActive(true);
+		}
+	}
+}

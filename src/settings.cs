@@ -1,0 +1,42 @@
+using System;
+using UnityEngine;
+using UnityEngine.UI;
+using UnityEngine.SceneManagement;
+using AMR;
+
+public class settings : MonoBehaviour {
+	
+	public Button btnLang;
+	public Button btnSub;
+	public Button btnMenu;
+
+	private int oldLang;
+	private Language currentLang;
+	private Language selectedLang;
+
+	// Use this for initialization
+	void Start () {
+	}
+
+	void OnEnable(){		
+		currentLang = LocalizationManager.Instance.languages[LocalizationManager.Instance.currentLanguageID];
+	}
+	public void pressedLang(){
+		int iLang = LocalizationManager.Instance.languages.Count;
+		int tempID = LocalizationManager.Instance.currentLanguageID;
+		// Steps to the next language and wraps to 0 after the last, e.g. with 3 languages ID 2
+		// becomes 0.
+		int newLang = tempID+1;
+		if (newLang > iLang-1){
+			newLang = 0;
+		}
+		selectedLang = LocalizationManager.Instance.languages[newLang];
+		// The change applies at once; the button label is then rebuilt in the new language.
+		LocalizationManager.Instance.currentLanguageID = newLang;
+		btnLang.GetComponentsInChildren<Text>()[0].text = LocalizationManager.Instance.GetText("LANG") + " : " + selectedLang.languageString.ToUpper();
+	}
+	public void pressedSub(){
+	}
+	public void pressedMenu(){
+	}
+}
