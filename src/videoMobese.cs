@@ -675,7 +675,7 @@ public partial class videoMobese : MonoBehaviour
 			{
 				Vector3 touchPos = Input.GetTouch(0).position;
 				Debug.Log(currentTime + "," + touchPos);
-				checkClick(currentTime, touchPos, firsttime: true);
+				checkClick(currentTime, touchPos, playing: true);
 			}
 		}
 		else
@@ -697,7 +697,7 @@ public partial class videoMobese : MonoBehaviour
 				{
 					return;
 				}
-				// While paused by the player a tap is still checked, with firsttime false so
+				// While paused by the player a tap is still checked, with playing false so
 				// checkClick can tell it from a tap made during playback.
 				if (playerPaused)
 				{
@@ -705,7 +705,7 @@ public partial class videoMobese : MonoBehaviour
 					{
 						Vector3 touchPos = Input.GetTouch(0).position;
 						Debug.Log(pausedTime + "," + touchPos);
-						checkClick(pausedTime, touchPos, firsttime: false);
+						checkClick(pausedTime, touchPos, playing: false);
 					}
 				}
 				else

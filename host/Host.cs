@@ -1,0 +1,95 @@
+using System;
+using System.Globalization;
+using System.Linq;
+using System.Reflection;
+using UnityEngine;
+using UnityEngine.UI;
+using UnityHost;
+
+/// The Unity player's part: starts a run on a data folder and carries out the typed commands.
+public static class Host
+{
+	public static void Start(string dataPath)
+	{
+		Engine.Reset(dataPath);
+		AMR.AMRSDK.Reset();
+		Scenes.Register();
+		Engine.LoadScene("intro");
+	}
+
+	/// Carries out one command; false for quit.
+	public static bool Command(string line)
+	{
+		string[] w = line.Trim().Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+		if (w.Length == 0) return true;
+		switch (w[0])
+		{
+			case "quit": return false;
+			case "wait": Engine.Run(double.Parse(w[1], CultureInfo.InvariantCulture)); break;
+			case "show": Show(); break;
+			case "press": Press(w[1], w.Length > 2 ? w[2] : null); Engine.Frame(); break;
+			case "click": Click(w[1]); Engine.Frame(); break;
+			case "tap": Touch(TouchPhase.Began, new Vector2(F(w[1]), F(w[2])), Vector2.zero); break;
+			case "swipe": Touch(TouchPhase.Moved, new Vector2(Screen.width / 2, Screen.height / 2), new Vector2(F(w[1]), F(w[2]))); break;
+			default: Engine.Print("unknown command: " + w[0] + " (press, click, tap, swipe, wait, show, quit)"); break;
+		}
+		return true;
+	}
+
+	static float F(string s) { return float.Parse(s, CultureInfo.InvariantCulture); }
+
+	static void Touch(TouchPhase phase, Vector2 position, Vector2 delta)
+	{
+		Input.touches = new[] { new UnityEngine.Touch { phase = phase, position = position, deltaPosition = delta } };
+		Engine.Frame();
+		Input.touches = new UnityEngine.Touch[0];
+	}
+
+	/// Calls a public method on the active component of that class, as a button's onClick does.
+	public static void Press(string target, string arg)
+	{
+		string[] cm = target.Split('.');
+		Component c = cm.Length == 2 ? Engine.FindActive(cm[0]) : null;
+		if (c == null)
+		{
+			Engine.Print("no active " + cm[0]);
+			return;
+		}
+		MethodInfo m = c.GetType().GetMethods(BindingFlags.Instance | BindingFlags.Public)
+			.FirstOrDefault(x => x.Name == cm[1] && x.GetParameters().Length == (arg == null ? 0 : 1));
+		if (m == null)
+		{
+			Engine.Print("no method " + target);
+			return;
+		}
+		object[] args = arg == null ? null : new[] { Convert.ChangeType(arg, m.GetParameters()[0].ParameterType, CultureInfo.InvariantCulture) };
+		Engine.Guard(() => m.Invoke(c, args));
+	}
+
+	/// Invokes the onClick of the active Button with that object name.
+	public static void Click(string name)
+	{
+		Button b = UnityEngine.Object.FindObjectsOfType<Button>().FirstOrDefault(x => x.gameObject.name == name);
+		if (b == null) Engine.Print("no active button " + name);
+		else if (!b.interactable) Engine.Print("button " + name + " is not interactable");
+		else Engine.Guard(() => b.onClick.Invoke());
+	}
+
+	/// Prints the active objects that hold a script or a Text, and each active Text's text.
+	public static void Show()
+	{
+		Engine.Print("-- " + Engine.CurrentScene + " at " + Time.time.ToString("F2", CultureInfo.InvariantCulture) + " s");
+		foreach (GameObject root in Engine.Roots) Show(root, "");
+	}
+
+	static void Show(GameObject go, string indent)
+	{
+		if (!go.activeInHierarchy) return;
+		string scripts = string.Join(", ", go.GetComponents<MonoBehaviour>()
+			.Where(c => !(c is Graphic) && !(c is Selectable)).Select(c => c.GetType().Name));
+		Text text = go.GetComponent<Text>();
+		if (scripts != "" || text != null)
+			Engine.Print(indent + go.name + (scripts != "" ? " [" + scripts + "]" : "") + (text != null ? " \"" + text.text.Replace("\n", "\\n") + "\"" : ""));
+		foreach (Transform child in go.transform) Show(child.gameObject, indent + "  ");
+	}
+}
