@@ -82,13 +82,24 @@ public static class Host
 		foreach (GameObject root in Engine.Roots) Show(root, "");
 	}
 
+	static string Describe(MonoBehaviour c)
+	{
+		string name = c.GetType().Name;
+		if (c is RenderHeads.Media.AVProVideo.MediaPlayer mp && mp.VideoPath != null)
+			return name + " " + mp.VideoPath + (mp.IsPlaying() ? " playing " : " at ") + (mp.GetCurrentTimeMs() / 1000).ToString("F1", CultureInfo.InvariantCulture) + " s";
+		if (c is vPlayer vp)
+			return name + " save " + (vp.selectedGameID == "" ? "none" : vp.selectedGameID) + " level " + vp.gameLevel + " sense " + vp.senseLevel + "/" + vp.maxSense;
+		if (c is Selectable s && !s.interactable)
+			return name + " (not interactable)";
+		return name;
+	}
+
 	static void Show(GameObject go, string indent)
 	{
 		if (!go.activeInHierarchy) return;
-		string scripts = string.Join(", ", go.GetComponents<MonoBehaviour>()
-			.Where(c => !(c is Graphic) && !(c is Selectable)).Select(c => c.GetType().Name));
+		string scripts = string.Join(", ", go.GetComponents<MonoBehaviour>().Where(c => !(c is Graphic)).Select(Describe));
 		Text text = go.GetComponent<Text>();
-		if (scripts != "" || text != null)
+		if (scripts != "" || text != null || go.transform.parent == null)
 			Engine.Print(indent + go.name + (scripts != "" ? " [" + scripts + "]" : "") + (text != null ? " \"" + text.text.Replace("\n", "\\n") + "\"" : ""));
 		foreach (Transform child in go.transform) Show(child.gameObject, indent + "  ");
 	}

@@ -1,6 +1,8 @@
 using System;
 using System.IO;
 using System.Linq;
+using UnityEngine;
+using UnityEngine.UI;
 using UnityHost;
 using Xunit;
 
@@ -17,6 +19,27 @@ public class Run
 		Engine.Echo = false;
 		Host.Start(Data);
 	}
+
+	/// The main scene, as the intro loads it.
+	public Run Main()
+	{
+		Engine.LoadScene("main");
+		Engine.Run(1);
+		return this;
+	}
+
+	/// A save written as the game writes it, selected for Continue.
+	public static void Save(string data, string id, int level, int sense, int max)
+	{
+		string dir = Path.Combine(data, "user", id);
+		Directory.CreateDirectory(dir);
+		File.WriteAllText(Path.Combine(dir, "level"), level.ToString());
+		File.WriteAllText(Path.Combine(dir, "sense"), sense.ToString());
+		File.WriteAllText(Path.Combine(dir, "max"), max.ToString());
+	}
+
+	public static GameObject Find(string name) { return GameObject.Find(name); }
+	public static string TextOf(string name) { return GameObject.Find(name).GetComponent<Text>().text; }
 
 	public Run Do(params string[] commands)
 	{

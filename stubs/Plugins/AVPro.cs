@@ -46,7 +46,7 @@ namespace RenderHeads.Media.AVProVideo
 		public MediaPlayerEvent Events => events;
 		public IMediaControl Control => this;
 		public IMediaInfo Info => this;
-		public string VideoPath => path;
+		public string VideoPath => opened ? path : null;
 
 		void Start()
 		{

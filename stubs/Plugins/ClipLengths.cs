@@ -10,6 +10,7 @@ public static class ClipLengths
 	static readonly Dictionary<string, float> seconds = new Dictionary<string, float>
 	{
 		{ "video360.mp4", 60f },
+		{ "intro.mp4", 90f },
 	};
 
 	public static float Of(string path)

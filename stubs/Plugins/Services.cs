@@ -83,3 +83,9 @@ namespace Fabric.Answers
 namespace Facebook.Unity { internal class FacebookNotUsed { } }
 namespace Stores { internal class StoresNotUsed { } }
 namespace UnityEngine.Purchasing.Security { internal class SecurityNotUsed { } }
+
+/// Stand-in for the Google Analytics plug-in: prints each screen.
+public class GoogleAnalyticsV4 : UnityEngine.MonoBehaviour
+{
+	public void LogScreen(string title) { Engine.Print("analytics: screen " + title); }
+}

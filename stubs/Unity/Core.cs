@@ -121,6 +121,8 @@ namespace UnityEngine
 		}
 	}
 
+	public enum NetworkReachability { NotReachable, ReachableViaCarrierDataNetwork, ReachableViaLocalAreaNetwork }
+
 	public static class Application
 	{
 		public static string persistentDataPath => Engine.DataPath;
@@ -128,6 +130,7 @@ namespace UnityEngine
 		public static string dataPath => AppContext.BaseDirectory;
 		public static bool isEditor => false;
 		public static int targetFrameRate { get; set; }
+		public static NetworkReachability internetReachability => NetworkReachability.ReachableViaLocalAreaNetwork;
 		public static void OpenURL(string url) { Engine.Print("url: " + url); }
 		public static void CaptureScreenshot(string filename)
 		{
@@ -261,6 +264,7 @@ namespace UnityEngine
 		public AudioClip clip { get; set; }
 		public bool playOnAwake { get; set; }
 		public bool isPlaying { get; private set; }
+		public bool mute { get; set; }
 		public void Play() { isPlaying = true; Engine.Print("sound: " + clip?.name); }
 		public void PlayOneShot(AudioClip clip, float volumeScale) { Engine.Print("sound: " + clip?.name); }
 		public void Stop() { isPlaying = false; }

@@ -12,7 +12,8 @@ namespace UnityEngine
 {
 	public class Object
 	{
-		public string name { get; set; } = "";
+		string ownName = "";
+		public virtual string name { get { return ownName; } set { ownName = value; } }
 		internal bool destroyed;
 
 		public static implicit operator bool(Object o) { return o is not null && !o.destroyed; }
@@ -156,6 +157,7 @@ namespace UnityEngine
 	public class Component : Object
 	{
 		public GameObject gameObject { get; internal set; }
+		public override string name { get { return gameObject.name; } set { gameObject.name = value; } }
 		public Transform transform => gameObject.transform;
 		public T GetComponent<T>() { return gameObject.GetComponent<T>(); }
 		public T GetComponentInChildren<T>() { return gameObject.GetComponentInChildren<T>(); }
@@ -165,7 +167,7 @@ namespace UnityEngine
 
 	public class Transform : Component, IEnumerable
 	{
-		internal Transform parent;
+		public Transform parent { get; internal set; }
 		internal readonly List<Transform> children = new List<Transform>();
 		public Vector3 localPosition { get; set; }
 		public Vector3 localScale { get; set; } = new Vector3(1, 1, 1);
