@@ -62,6 +62,7 @@ public class vPlayer : MonoBehaviour
 		subStatus = PlayerPrefs.GetInt("subStatus");
 		streamingPath = Application.streamingAssetsPath;
 		AMRSDK.setOnRewardedVideoComplete(onRewardedComplete);
+		AMRSDK.loadRewardedVideo();
 	}
 
 	/// <summary>

@@ -11,6 +11,7 @@ public static class ClipLengths
 	{
 		{ "video360.mp4", 60f },
 		{ "intro.mp4", 90f },
+		{ "sezgibitis.mp4", 6f },
 	};
 
 	public static float Of(string path)
