@@ -97,7 +97,7 @@ public static class Host
 	static void Show(GameObject go, string indent)
 	{
 		if (!go.activeInHierarchy) return;
-		string scripts = string.Join(", ", go.GetComponents<MonoBehaviour>().Where(c => !(c is Graphic)).Select(Describe));
+		string scripts = string.Join(", ", go.GetComponents<MonoBehaviour>().Where(c => !(c is Text)).Select(Describe));
 		Text text = go.GetComponent<Text>();
 		if (scripts != "" || text != null || go.transform.parent == null)
 			Engine.Print(indent + go.name + (scripts != "" ? " [" + scripts + "]" : "") + (text != null ? " \"" + text.text.Replace("\n", "\\n") + "\"" : ""));

@@ -56,7 +56,7 @@ public static partial class Scenes
 		vp.CanvasSenseAnswer = Obj("CanvasSenseAnswer", vp.CanvasSense, false);
 		vp.CanvasSenseCount = Label("CanvasSenseCount", vp.CanvasSenseAnswer);
 
-		vp.CanvasComputer = Script<computer>("CanvasComputer", null, false).gameObject;
+		Computer(vp);
 		vp.CanvasNotif = Obj("CanvasNotif", null, false);
 		vp.NotifText = Label("NotifText", vp.CanvasNotif);
 		vp.NotifTextCont = Label("NotifTextCont", vp.CanvasNotif, false);
