@@ -89,8 +89,11 @@ public static class Host
 			return name + " " + mp.VideoPath + (mp.IsPlaying() ? " playing " : " at ") + (mp.GetCurrentTimeMs() / 1000).ToString("F1", CultureInfo.InvariantCulture) + " s";
 		if (c is vPlayer vp)
 			return name + " save " + (vp.selectedGameID == "" ? "none" : vp.selectedGameID) + " level " + vp.gameLevel + " sense " + vp.senseLevel + "/" + vp.maxSense;
-		if (c is Selectable s && !s.interactable)
-			return name + " (not interactable)";
+		if (c is Selectable s)
+		{
+			Vector3 p = s.transform.position;
+			return name + (s.interactable ? "" : " (not interactable)") + (p.x == 0 && p.y == 0 ? "" : " at " + p.x.ToString("F0", CultureInfo.InvariantCulture) + " " + p.y.ToString("F0", CultureInfo.InvariantCulture));
+		}
 		return name;
 	}
 

@@ -57,6 +57,7 @@ public static partial class Scenes
 		vp.CanvasSenseCount = Label("CanvasSenseCount", vp.CanvasSenseAnswer);
 
 		Computer(vp);
+		Mobese(vp);
 		vp.CanvasNotif = Obj("CanvasNotif", null, false);
 		vp.NotifText = Label("NotifText", vp.CanvasNotif);
 		vp.NotifTextCont = Label("NotifTextCont", vp.CanvasNotif, false);

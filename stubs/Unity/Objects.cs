@@ -127,12 +127,13 @@ namespace UnityEngine
 			return c;
 		}
 
+		/// This object's component, else the first in its children that are active below it.
 		public T GetComponentInChildren<T>()
 		{
 			T own = GetComponent<T>();
 			if (own != null) return own;
 			foreach (Transform child in transform.children)
-				if (child.gameObject.activeInHierarchy)
+				if (child.gameObject.activeSelf)
 				{
 					T found = child.gameObject.GetComponentInChildren<T>();
 					if (found != null) return found;
@@ -144,7 +145,7 @@ namespace UnityEngine
 		{
 			List<T> list = new List<T>(components.OfType<T>());
 			foreach (Transform child in transform.children)
-				if (child.gameObject.activeInHierarchy) list.AddRange(child.gameObject.GetComponentsInChildren<T>());
+				if (child.gameObject.activeSelf) list.AddRange(child.gameObject.GetComponentsInChildren<T>());
 			return list.ToArray();
 		}
 
