@@ -58,6 +58,7 @@ public static partial class Scenes
 
 		Computer(vp);
 		Mobese(vp);
+		Story(vp);
 		vp.CanvasNotif = Obj("CanvasNotif", null, false);
 		vp.NotifText = Label("NotifText", vp.CanvasNotif);
 		vp.NotifTextCont = Label("NotifTextCont", vp.CanvasNotif, false);
@@ -75,8 +76,5 @@ public static partial class Scenes
 		// The canvases whose scripts join in later: plain objects for now.
 		foreach (FieldInfo f in typeof(vPlayer).GetFields().Where(f => f.FieldType == typeof(GameObject) && f.GetValue(vp) == null))
 			f.SetValue(vp, Obj(f.Name, null, false));
-		vp.CanvasEskalText1 = Label("CanvasEskalText1", vp.CanvasEskal);
-		vp.CanvasEskalText2 = Label("CanvasEskalText2", vp.CanvasEskal);
-		vp.CanvasEskalText3 = Label("CanvasEskalText3", vp.CanvasEskal);
 	}
 }

@@ -136,9 +136,14 @@ public class vPlayer : MonoBehaviour
 		writeLevel(selectedGameID, level);
 	}
 
+	/// <summary>
+	/// Takes sense, never below 0; the game's total lost is kept for the ending's figures.
+	/// </summary>
 	public void senseDown(int amount)
 	{
-		setSense(Math.Max(0, senseLevel - amount), maxSense);
+		int lost = Math.Min(senseLevel, amount);
+		PlayerPrefs.SetInt(selectedGameID + "_totalsensedown", PlayerPrefs.GetInt(selectedGameID + "_totalsensedown") + lost);
+		setSense(senseLevel - lost, maxSense);
 		gameAudio.Instance.playAudio("sensedown");
 	}
 

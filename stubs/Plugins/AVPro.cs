@@ -48,7 +48,22 @@ namespace RenderHeads.Media.AVProVideo
 		public IMediaInfo Info => this;
 		public string VideoPath => opened ? path : null;
 
+		bool started;
+
+		/// A player with a clip set in the scene opens it when it starts, and again when it is
+		/// enabled after its clip was closed.
 		void Start()
+		{
+			started = true;
+			AutoOpen();
+		}
+
+		void OnEnable()
+		{
+			if (started) AutoOpen();
+		}
+
+		void AutoOpen()
 		{
 			if (m_AutoOpen && !opened && !string.IsNullOrEmpty(m_VideoPath)) OpenVideoFromFile(m_VideoLocation, m_VideoPath, m_AutoStart);
 		}

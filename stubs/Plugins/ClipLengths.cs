@@ -12,6 +12,8 @@ public static class ClipLengths
 		{ "video360.mp4", 60f },
 		{ "intro.mp4", 90f },
 		{ "sezgibitis.mp4", 6f },
+		{ "firstmail.mp4", 82f }, { "serkans.mp4", 295f }, { "rs.mp4", 265f }, { "sk0.mp4", 17f },
+		{ "sks.mp4", 455f }, { "rec.mp4", 90f }, { "webcam.mp4", 36f }, { "reddot.mp4", 26f }, { "final.mp4", 63f },
 		{ "s1.mp4", 25f }, { "s2.mp4", 46f }, { "s3.mp4", 22f }, { "s4.mp4", 46f }, { "s5.mp4", 38f },
 		{ "r1.mp4", 22f }, { "r2.mp4", 53f }, { "r3.mp4", 15f }, { "r4.mp4", 11f },
 		{ "sk1.mp4", 25f }, { "sk2.mp4", 23f }, { "sk3.mp4", 41f }, { "sk4.mp4", 42f },
