@@ -5,19 +5,11 @@ using Xunit;
 
 public class ComputerTests
 {
-	/// A save at that level and sense, continued to the desktop.
-	static Run Desktop(int level, int sense = 5)
-	{
-		Run run = new Run();
-		Run.Save(run.Data, "1000", level, sense, 100);
-		PlayerPrefs.SetString("selectedGameID", "1000");
-		return run.Main().Do("press mainmenu.pressContButton");
-	}
 
 	[Fact]
 	public void DotsFollowTheUnreadKeys()
 	{
-		Desktop(1);
+		Run.Continue(1);
 		PlayerPrefs.SetInt("1000unreadNotes", 1);
 		PlayerPrefs.SetInt("1000unreadDisk", 0);
 		computer.Instance.show();
@@ -31,7 +23,7 @@ public class ComputerTests
 	[Fact]
 	public void MailOpenedIsReadAndTheReplyAtLevelOneStartsTheNextVideo()
 	{
-		Run run = Desktop(1).Do("press computer.pressMail");
+		Run run = Run.Continue(1).Do("press computer.pressMail");
 		Assert.Equal("HelveticaNeue-Bold", GameObject.Find("TextTitle1").GetComponent<Text>().font.name);
 		Assert.True(Run.Find("dotMail") != null);
 		run.Do("press computermail.showMail1");
@@ -45,9 +37,9 @@ public class ComputerTests
 	[Fact]
 	public void NotesShowFromLevelNine()
 	{
-		Desktop(7).Do("press computer.pressNotes");
+		Run.Continue(7).Do("press computer.pressNotes");
 		Assert.True(Run.Find("textEmpty") != null);
-		Desktop(9).Do("press computer.pressNotes");
+		Run.Continue(9).Do("press computer.pressNotes");
 		Assert.Null(Run.Find("textEmpty"));
 		Assert.True(Run.Find("panelFiles") != null);
 	}
@@ -55,7 +47,7 @@ public class ComputerTests
 	[Fact]
 	public void CameraListOpensTheClipOfTheLevel()
 	{
-		Desktop(3).Do("press computer.pressMobese", "press computermobese.pressSerkan1");
+		Run.Continue(3).Do("press computer.pressMobese", "press computermobese.pressSerkan1");
 		Assert.Equal("s1", vPlayer.Instance.videoToPlayMobese);
 		Assert.True(vPlayer.Instance.CanvasMainVideoMobese.activeSelf);
 	}
@@ -63,7 +55,7 @@ public class ComputerTests
 	[Fact]
 	public void PinOpensTheSecuredDriveAndAWrongOneCostsSense()
 	{
-		Run run = Desktop(26).Do("press computer.pressDrive", "press computerdrive.pressAras", "click FolderAras", "press computerdrivearas.pressSecuredFolder");
+		Run run = Run.Continue(26).Do("press computer.pressDrive", "press computerdrive.pressAras", "click FolderAras", "press computerdrivearas.pressSecuredFolder");
 		run.Do("press computerpass.press1", "press computerpass.press1", "press computerpass.press1", "press computerpass.press1", "press computerpass.press1", "wait 1.1");
 		Assert.Equal(4, vPlayer.Instance.senseLevel);
 		run.Do("press computerpass.press2", "press computerpass.press5", "press computerpass.press3", "press computerpass.press4", "press computerpass.press1", "wait 1.1");
@@ -76,7 +68,7 @@ public class ComputerTests
 	[Fact]
 	public void EceDriveListsTheUnlockedFileAndTheRightVideoMovesToTen()
 	{
-		Run run = Desktop(9).Do("press computer.pressDrive", "press computerdrive.pressEce", "click FolderEce", "wait 0.5");
+		Run run = Run.Continue(9).Do("press computer.pressDrive", "press computerdrive.pressEce", "click FolderEce", "wait 0.5");
 		Assert.Single(vPlayer.Instance.browserList);
 		Assert.False(vPlayer.Instance.CanvasLoader.activeSelf);
 		run.Do("click HA4959.mp4", "press computerdriveece.clickVideo");
@@ -89,7 +81,7 @@ public class ComputerTests
 	[Fact]
 	public void WebcamCallAnsweredMovesToTwentyNine()
 	{
-		Desktop(28);
+		Run.Continue(28);
 		vPlayer.Instance.CanvasComputerWebcam.SetActive(true);
 		Host.Command("press computerwebcam.answerCall");
 		Assert.Equal(29, vPlayer.Instance.gameLevel);

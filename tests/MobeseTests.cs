@@ -8,10 +8,7 @@ public class MobeseTests
 	/// A save at that level, its clip opened from the camera list and playing.
 	static Run Clip(int level, string press, int sense = 5)
 	{
-		Run run = new Run();
-		Run.Save(run.Data, "1000", level, sense, 100);
-		PlayerPrefs.SetString("selectedGameID", "1000");
-		run.Main().Do("press mainmenu.pressContButton", "press computer.pressMobese", "press computermobese." + press, "wait 0.5");
+		Run run = Run.Continue(level, sense).Do("press computer.pressMobese", "press computermobese." + press, "wait 0.5");
 		if (level == 3) run.Do("press vPlayer.hideNotif");
 		return run;
 	}

@@ -38,6 +38,15 @@ public class Run
 		File.WriteAllText(Path.Combine(dir, "max"), max.ToString());
 	}
 
+	/// A save "1000" of that level and sense, selected and continued from the main menu.
+	public static Run Continue(int level, int sense = 5)
+	{
+		Run run = new Run();
+		Save(run.Data, "1000", level, sense, 100);
+		PlayerPrefs.SetString("selectedGameID", "1000");
+		return run.Main().Do("press mainmenu.pressContButton");
+	}
+
 	public static GameObject Find(string name) { return GameObject.Find(name); }
 	public static string TextOf(string name) { return GameObject.Find(name).GetComponent<Text>().text; }
 

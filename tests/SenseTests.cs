@@ -7,14 +7,6 @@ using Xunit;
 
 public class SenseTests
 {
-	/// A save at level 5 with the sense given, continued to the desktop.
-	static Run Playing(int sense)
-	{
-		Run run = new Run();
-		Run.Save(run.Data, "1000", 5, sense, 100);
-		PlayerPrefs.SetString("selectedGameID", "1000");
-		return run.Main().Do("press mainmenu.pressContButton");
-	}
 
 	/// Sense runs out as the game's callers do it: the deadline stored, then startWaiting.
 	static void RunOut(double minutes)
@@ -27,7 +19,7 @@ public class SenseTests
 	[Fact]
 	public void RunningOutPlaysThePreWaitVideoThenCountsDownOnTheWaitScreen()
 	{
-		Run run = Playing(1);
+		Run run = Run.Continue(5, 1);
 		RunOut(30);
 		Assert.True(vPlayer.Instance.CanvasMainVideoPreWait.activeSelf);
 		run.Do("wait " + ClipLengths.Of("sezgibitis.mp4"), "wait 1");
@@ -41,7 +33,7 @@ public class SenseTests
 	[Fact]
 	public void DeadlinePassedAddsTenAndContinueResumesTheLevel()
 	{
-		Run run = Playing(1);
+		Run run = Run.Continue(5, 1);
 		RunOut(-1);
 		run.Do("wait 8");
 		Assert.Equal(10, vPlayer.Instance.senseLevel);
@@ -55,7 +47,7 @@ public class SenseTests
 	[Fact]
 	public void SaveLoadedWithNoSenseAndNoDeadlineWaits()
 	{
-		Run run = Playing(0);
+		Run run = Run.Continue(5, 0);
 		Assert.True(vPlayer.Instance.CanvasMainWait.activeSelf);
 		Assert.NotEqual("", PlayerPrefs.GetString("waitTime"));
 	}
@@ -63,7 +55,7 @@ public class SenseTests
 	[Fact]
 	public void RewardedAdEndsTheWait()
 	{
-		Run run = Playing(1);
+		Run run = Run.Continue(5, 1);
 		RunOut(30);
 		run.Do("wait 8");
 		Assert.True(menuwait.Instance.btnAds.interactable);
@@ -76,7 +68,7 @@ public class SenseTests
 	[Fact]
 	public void PacksAreUnpaidUnlessTheStoreIsSetPaid()
 	{
-		Run run = Playing(5).Do("press sense.showPacks");
+		Run run = Run.Continue(5, 5).Do("press sense.showPacks");
 		Assert.Equal("$1.99", Run.TextOf("Pack1"));
 		run.Do("press packs.pressTier1", "wait 7");
 		Assert.True(run.Printed("billing: sense100 failed: unpaid"));
@@ -98,7 +90,7 @@ public class SenseTests
 	[Fact]
 	public void SenseBarWidthFollowsSenseOverMax()
 	{
-		Playing(3);
+		Run.Continue(5, 3);
 		vPlayer.Instance.maxSense = 10;
 		vPlayer.Instance.CanvasSense.SetActive(false);
 		vPlayer.Instance.CanvasSense.SetActive(true);

@@ -4,14 +4,6 @@ using Xunit;
 
 public class StoryTests
 {
-	static Run Continue(int level, int sense = 20)
-	{
-		Run run = new Run();
-		Run.Save(run.Data, "1000", level, sense, 100);
-		PlayerPrefs.SetString("selectedGameID", "1000");
-		return run.Main().Do("press mainmenu.pressContButton");
-	}
-
 	[Theory]
 	[InlineData(1, "press computer.pressMail;press computermail.pressMail", "firstmail.mp4", 2, "CanvasComputer")]
 	[InlineData(2, "press computer.pressMobese;press computermobese.pressSerkan", "serkan.mp4", 3, "CanvasComputerMobese")]
@@ -25,7 +17,7 @@ public class StoryTests
 	[InlineData(37, "press computer.pressMail;press computermail.pressMailFinal", "final.mp4", 38, "CanvasMainMenu")]
 	public void StoryVideoEndMovesToItsLevelAndScreen(int level, string commands, string clip, int next, string screen)
 	{
-		Run run = Continue(level, 60);
+		Run run = Run.Continue(level, 60);
 		if (commands != "") run.Do(commands.Split(';'));
 		run.Do("wait " + (ClipLengths.Of(clip) + 1));
 		Assert.True(run.Printed("video ends: " + clip));
@@ -36,7 +28,7 @@ public class StoryTests
 	[Fact]
 	public void EndingWritesTheFiguresThatTheMenuReads()
 	{
-		Run run = Continue(37, 30);
+		Run run = Run.Continue(37, 30);
 		vPlayer.Instance.senseDown(4);
 		run.Do("press computer.pressMail", "press computermail.pressMailFinal", "wait 64");
 		Assert.Equal(1, PlayerPrefs.GetInt("game_final"));
@@ -48,7 +40,7 @@ public class StoryTests
 	[Fact]
 	public void InterrogationAnswersChangeSenseByTheirRule()
 	{
-		Run run = Continue(15, 20);
+		Run run = Run.Continue(15, 20);
 		run.Do("wait 33", "press videoRs.checkSense false");
 		Assert.Equal(23, vPlayer.Instance.senseLevel);
 		run.Do("wait 27", "click ButtonAnswerFalse");
@@ -60,7 +52,7 @@ public class StoryTests
 	[Fact]
 	public void ThreeSixtyRoundTripResumesWithTheSecondVideo()
 	{
-		Run run = Continue(16).Do("press computer.pressMobese", "wait " + (ClipLengths.Of("sk0.mp4") + 1));
+		Run run = Run.Continue(16).Do("press computer.pressMobese", "wait " + (ClipLengths.Of("sk0.mp4") + 1));
 		Assert.Equal("360", Engine.CurrentScene);
 		run.Do("wait " + (ClipLengths.Of("video360.mp4") + 1));
 		Assert.Equal("main", Engine.CurrentScene);
