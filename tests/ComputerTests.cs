@@ -1,3 +1,4 @@
+using System.Linq;
 using UnityEngine;
 using UnityEngine.UI;
 using UnityHost;
@@ -68,9 +69,14 @@ public class ComputerTests
 	[Fact]
 	public void EceDriveListsTheUnlockedFileAndTheRightVideoMovesToTen()
 	{
-		Run run = Run.Continue(9).Do("press computer.pressDrive", "press computerdrive.pressEce", "click FolderEce", "wait 0.5");
-		Assert.Single(vPlayer.Instance.browserList);
+		Run run = Run.Continue(9);
+		PlayerPrefs.SetString("1000unlockFiles", "_VENUSZ105967.jpg__HA4959.mp4_");
+		run.Do("press computer.pressDrive", "press computerdrive.pressEce", "click FolderEce", "wait 0.5");
+		Assert.Equal(new[] { "HA4959.mp4", "VENUSZ105967.jpg" }, vPlayer.Instance.browserList.ConvertAll(f => f.Name).OrderBy(n => n));
 		Assert.False(vPlayer.Instance.CanvasLoader.activeSelf);
+		run.Do("click VENUSZ105967.jpg", "wait 0.1");
+		Assert.True(Run.Find("panelFull") != null);
+		run.Do("press computerdriveece.nextFile", "press computerdriveece.prevFile", "press computerdriveece.closeFile");
 		run.Do("click HA4959.mp4", "press computerdriveece.clickVideo");
 		Assert.Equal(10, vPlayer.Instance.gameLevel);
 		Assert.Equal(6, vPlayer.Instance.senseLevel);

@@ -46,7 +46,7 @@ namespace UnityEngine
 
 		static GameObject Clone(GameObject source, Transform parent, Dictionary<object, object> map)
 		{
-			GameObject copy = new GameObject(parent == null ? source.name + "(Clone)" : source.name, false);
+			GameObject copy = new GameObject(parent == null ? source.name + "(Clone)" : source.name);
 			copy.activeSelfValue = source.activeSelf;
 			map[source] = copy;
 			foreach (Component c in source.components)
@@ -95,9 +95,7 @@ namespace UnityEngine
 		internal bool asset;
 		public Transform transform { get; }
 
-		public GameObject(string name) : this(name, true) { }
-
-		internal GameObject(string name, bool sync)
+		public GameObject(string name)
 		{
 			this.name = name;
 			transform = new RectTransform { gameObject = this };
