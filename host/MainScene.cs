@@ -72,9 +72,5 @@ public static partial class Scenes
 			Label("Pack3", p.gameObject);
 		}).gameObject;
 		vp.CanvasMainVideoPreWait = Script<videoprewait>("CanvasMainVideoPreWait", null, false).gameObject;
-
-		// The canvases whose scripts join in later: plain objects for now.
-		foreach (FieldInfo f in typeof(vPlayer).GetFields().Where(f => f.FieldType == typeof(GameObject) && f.GetValue(vp) == null))
-			f.SetValue(vp, Obj(f.Name, null, false));
 	}
 }
