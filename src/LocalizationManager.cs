@@ -10,12 +10,28 @@ public class LocalizationManager : MonoBehaviour
 {
 	public static LocalizationManager Instance;
 	public List<Language> languages = new List<Language> { new Language("English"), new Language("Turkish") };
-	public int currentLanguageID;
+	private int languageID;
+
+	/// <summary>
+	/// The chosen language, kept in PlayerPrefs so that it outlives a scene's own manager.
+	/// </summary>
+	public int currentLanguageID
+	{
+		get { return languageID; }
+		set { languageID = value; PlayerPrefs.SetInt("currentLanguageID", value); }
+	}
 	private List<Dictionary<string, string>> texts = new List<Dictionary<string, string>>();
 
 	void Awake()
 	{
+		// A scene's own manager removes itself when one was kept from the scene before.
+		if (Instance && Instance != this)
+		{
+			Destroy(gameObject);
+			return;
+		}
 		Instance = this;
+		languageID = PlayerPrefs.GetInt("currentLanguageID");
 		DontDestroyOnLoad(this);
 		foreach (Language lang in languages)
 		{

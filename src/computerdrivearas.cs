@@ -51,7 +51,33 @@ public class computerdrivearas: MonoBehaviour
 	
 	private IEnumerator loadFolder(string subPath = "")
 	{
+		foreach (Transform old in folderPanel)
+			Destroy(old.gameObject);
 		yield return new WaitForSeconds(0.2f);
+		// Every file of disk/<subPath>/full is shown, each with the thumbnail of the same name
+		// from full/small; browserList holds them in the order of their buttons.
+		string fullpath = vPlayer.Instance.streamingPath + "/disk/" + subPath + "/full/";
+		List<string> files = new List<string>();
+		files.AddRange(Directory.GetFiles(fullpath, "*.jpg", SearchOption.TopDirectoryOnly));
+		files.AddRange(Directory.GetFiles(fullpath, "*.JPG", SearchOption.TopDirectoryOnly));
+		files.AddRange(Directory.GetFiles(fullpath, "*.mp4", SearchOption.TopDirectoryOnly));
+		files.AddRange(Directory.GetFiles(fullpath, "*.MP4", SearchOption.TopDirectoryOnly));
+		vPlayer.Instance.browserList.Clear();
+		for (var i = 0; i < files.Count; i++)
+		{
+			FileInfo fileinfo = new FileInfo(files[i]);
+			WWW www = new WWW(fileinfo.Directory + "/small/" + fileinfo.Name);
+			yield return www;
+			var index = i;
+			bool video = fileinfo.Extension == ".mp4" || fileinfo.Extension == ".MP4";
+			GameObject button = Instantiate(video ? btnVideo : btnFile) as GameObject;
+			button.name = fileinfo.Name;
+			button.transform.SetParent(folderPanel, false);
+			button.GetComponentInChildren<Image>().overrideSprite = Sprite.Create(www.texture, new Rect(0, 0, www.texture.width, www.texture.height), new Vector2(www.texture.width / 2, www.texture.height / 2));
+			button.GetComponentInChildren<Button>().onClick.AddListener(() => loadFile(fileinfo, index));
+			vPlayer.Instance.browserList.Add(fileinfo);
+			www.Dispose();
+		}
 	}
 
 	void loadFile(FileInfo file, int ind)

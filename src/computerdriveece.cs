@@ -114,6 +114,9 @@ public class computerdriveece : MonoBehaviour
     {
         RectTransform itempanel = this.folderPanel.GetComponent<RectTransform>();
         GridLayoutGroup itempanel2 = this.folderPanel.GetComponent<GridLayoutGroup>();
+        // The buttons of the last build go first, so a folder opened again lists each file once.
+        foreach (Transform old in this.folderPanel)
+            Destroy(old.gameObject);
 
         yield return StartCoroutine(
           browserloadfolder.LoadDirectory(vPlayer.Instance.streamingPath + "/disk/" + subPath)

@@ -218,6 +218,8 @@ public class vPlayer : MonoBehaviour
 		CanvasMenuVideo.SetActive(false);
 		CanvasMenuVideo.SetActive(true);
 		CanvasMainWait.SetActive(true);
+		// The wait screen shows the empty bar, which menuwait pulses until the wait ends.
+		CanvasSense.SetActive(true);
 	}
 
 	/// <summary>

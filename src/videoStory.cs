@@ -72,11 +72,15 @@ public class videoStory : MonoBehaviour
 		if (story == "mail")
 			return;
 		if (story == "firstmail" && vPlayer.Instance.gameLevel == 1)
+		{
 			vPlayer.Instance.updateLevel(2);
+			PlayerPrefs.SetInt(vPlayer.Instance.selectedGameID + "unreadMail", 1);
+		}
 		if (story == "serkans" && vPlayer.Instance.gameLevel == 8)
 		{
 			vPlayer.Instance.updateLevel(9);
 			PlayerPrefs.SetInt(vPlayer.Instance.selectedGameID + "unreadNotes", 1);
+			PlayerPrefs.SetInt(vPlayer.Instance.selectedGameID + "unreadMail", 1);
 		}
 		vPlayer.Instance.CanvasComputerMobese.SetActive(false);
 		vPlayer.Instance.CanvasSense.SetActive(true);
@@ -87,7 +91,7 @@ public class videoStory : MonoBehaviour
 
 	/// <summary>
 	/// The ending: the figures that the main menu's star and the next game's carried sense read,
-	/// then back to the main menu. _last is this game's sense lost, _final the least of all
+	/// then back to the main menu, with its star. _last is this game's sense lost, _final the least of all
 	/// finished games.
 	/// </summary>
 	void endGame()
@@ -101,5 +105,6 @@ public class videoStory : MonoBehaviour
 		vPlayer.Instance.CanvasSense.SetActive(false);
 		vPlayer.Instance.CanvasMainMenu.SetActive(true);
 		vPlayer.Instance.CanvasMenuVideo.SetActive(true);
+		vPlayer.Instance.CanvasMainMenu.GetComponent<mainmenu>().btnStar.gameObject.SetActive(true);
 	}
 }

@@ -82,6 +82,20 @@ public class ComputerTests
 		Assert.Equal(6, vPlayer.Instance.senseLevel);
 		run.Do("press computerdriveece.clickFile");
 		Assert.Equal(5, vPlayer.Instance.senseLevel);
+		run.Do("press computerdriveece.closeFile", "press computerdriveece.pressClose", "click FolderEce", "wait 0.5");
+		Assert.Equal(2, Run.Find("folderPanel").transform.Cast<Transform>().Count());
+	}
+
+	[Fact]
+	public void ArasDriveListsItsFilesAndPlaysOneLinePerOpenedFile()
+	{
+		Run run = Run.Continue(20).Do("press computer.pressDrive", "press computerdrive.pressAras", "click FolderAras", "wait 0.5");
+		Assert.Equal(new[] { "IMG_0001.jpg", "IMG_0002.jpg", "VID_0001.mp4" }, vPlayer.Instance.browserList.ConvertAll(f => f.Name).OrderBy(n => n));
+		run.Do("click IMG_0001.jpg", "wait 0.1", "press computerdrivearas.clickFile", "press computerdrivearas.clickFile");
+		Assert.Equal(1, run.Count("sound: Hoppala"));
+		int first = computerdrivearas.Instance.activeFileIndex;
+		run.Do("press computerdrivearas.nextFile", "wait 0.1");
+		Assert.Equal(first + 1, computerdrivearas.Instance.activeFileIndex);
 	}
 
 	[Fact]

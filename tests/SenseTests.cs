@@ -27,6 +27,7 @@ public class SenseTests
 		Assert.True(vPlayer.Instance.CanvasMainWait.activeSelf);
 		Assert.True(run.Printed("video opens: bekleme.mp4"));
 		Assert.StartsWith("29:", menuwait.Instance.time.text);
+		Assert.True(vPlayer.Instance.CanvasSense.activeSelf);
 		Assert.Equal(LocalizationManager.Instance.GetText("HINT_SENSE"), vPlayer.Instance.NotifText.text);
 	}
 

@@ -5,16 +5,16 @@ using Xunit;
 public class StoryTests
 {
 	[Theory]
-	[InlineData(1, "press computer.pressMail;press computermail.pressMail", "firstmail.mp4", 2, "CanvasComputer")]
+	[InlineData(1, "press computer.pressMail;press computermail.pressMail", "firstmail.mp4", 2, "dotMail")]
 	[InlineData(2, "press computer.pressMobese;press computermobese.pressSerkan", "serkan.mp4", 3, "CanvasComputerMobese")]
-	[InlineData(8, "", "serkans.mp4", 9, "CanvasComputer")]
+	[InlineData(8, "", "serkans.mp4", 9, "dotMail")]
 	[InlineData(10, "press computer.pressMobese", "r0.mp4", 11, "CanvasComputerMobese")]
 	[InlineData(15, "", "rs.mp4", 16, "CanvasComputer")]
 	[InlineData(25, "", "sks.mp4", 26, "CanvasComputer")]
 	[InlineData(27, "press computer.pressDrive;press computerdrive.pressAras;click FolderArasSecure;press computerdrivearas.pressSecuredFolder;press computerdrivearassecured.pressVideo", "rec.mp4", 28, "CanvasComputerWebcam")]
 	[InlineData(28, "press computer.pressDrive;press computerdrive.pressAras;click FolderArasSecure;press computerdrivearas.pressSecuredFolder;press computerdrivearassecured.pressVideo;wait 100;press computerwebcam.answerCall", "webcam.mp4", 30, "CanvasComputerDriveArasSecured")]
 	[InlineData(30, "press computer.pressDrive;press computerdrive.pressAras;click FolderArasSecure;press computerdrivearas.pressSecuredFolder;press computerdrivearassecured.pressReddot", "reddot.mp4", 31, "CanvasComputerDriveArasSecured")]
-	[InlineData(37, "press computer.pressMail;press computermail.pressMailFinal", "final.mp4", 38, "CanvasMainMenu")]
+	[InlineData(37, "press computer.pressMail;press computermail.pressMailFinal", "final.mp4", 38, "btnStar")]
 	public void StoryVideoEndMovesToItsLevelAndScreen(int level, string commands, string clip, int next, string screen)
 	{
 		Run run = Run.Continue(level, 60);
@@ -52,13 +52,17 @@ public class StoryTests
 	[Fact]
 	public void ThreeSixtyRoundTripResumesWithTheSecondVideo()
 	{
-		Run run = Run.Continue(16).Do("press computer.pressMobese", "wait " + (ClipLengths.Of("sk0.mp4") + 1));
+		Run run = Run.Continue(16);
+		LocalizationManager.Instance.currentLanguageID = 1;
+		run.Do("press computer.pressMobese", "wait " + (ClipLengths.Of("sk0.mp4") + 1));
 		Assert.Equal("360", Engine.CurrentScene);
 		run.Do("wait " + (ClipLengths.Of("video360.mp4") + 1));
 		Assert.Equal("main", Engine.CurrentScene);
 		Assert.True(vPlayer.Instance.CanvasMainVideoSK02.activeSelf);
 		Assert.Equal(17, vPlayer.Instance.gameLevel);
 		Assert.Equal(0, PlayerPrefs.GetInt("1000-360"));
+		Assert.Equal(1, LocalizationManager.Instance.currentLanguageID);
+		Assert.Single(UnityEngine.Object.FindObjectsOfType<LocalizationManager>());
 	}
 
 	[Fact]
