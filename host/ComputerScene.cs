@@ -24,7 +24,26 @@ public static partial class Scenes
 			}
 		}).gameObject;
 		vp.CanvasComputerNotes = Script<computernotes>("CanvasComputerNotes", null, false).gameObject;
-		vp.CanvasComputerMobese = Script<computermobese>("CanvasComputerMobese", null, false).gameObject;
+		vp.CanvasComputerMobese = Script<computermobese>("CanvasComputerMobese", null, false, m =>
+		{
+			// Each suspect's clip buttons and stars sit in the suspect's panel, locked and hidden
+			// until the level opens them; so are the tabs of the later suspects.
+			foreach (string suspect in new[] { "Serkan", "Riza", "SK" })
+			{
+				GameObject panel = Obj("panel" + suspect, m.gameObject, false);
+				Engine.Set(m, "panel" + suspect, panel);
+				for (int i = 1; typeof(computermobese).GetField("Button" + suspect + i) != null; i++)
+				{
+					Button clip = Btn("Button" + suspect + i, panel);
+					clip.interactable = false;
+					Engine.Set(m, "Button" + suspect + i, clip);
+					Engine.Set(m, "star" + suspect + i, Add<Image>("star" + suspect + i, panel, false));
+				}
+			}
+			m.Button2 = Btn("Button2", m.gameObject);
+			m.Button3 = Btn("Button3", m.gameObject);
+			m.Button2.interactable = m.Button3.interactable = false;
+		}).gameObject;
 		vp.CanvasComputerPassword = Script<computerpass>("CanvasComputerPassword", null, false).gameObject;
 		vp.CanvasComputerWebcam = Script<computerwebcam>("CanvasComputerWebcam", null, false).gameObject;
 		vp.CanvasAsist = Script<computerasist>("CanvasAsist", null, false).gameObject;
@@ -40,7 +59,9 @@ public static partial class Scenes
 		}).gameObject;
 		vp.CanvasComputerDriveEce = Script<computerdriveece>("CanvasComputerDriveEce", null, false, e => Browser(e)).gameObject;
 		vp.CanvasComputerDriveAras = Script<computerdrivearas>("CanvasComputerDriveAras", null, false, a => Browser(a)).gameObject;
-		vp.CanvasComputerDriveArasSecured = Script<computerdrivearassecured>("CanvasComputerDriveArasSecured", null, false).gameObject;
+		computerdrivearassecured secured = Script<computerdrivearassecured>("CanvasComputerDriveArasSecured", null, false);
+		secured.fileReddot.interactable = secured.fileReadme.interactable = false;
+		vp.CanvasComputerDriveArasSecured = secured.gameObject;
 		vp.CanvasBrowse = Obj("CanvasBrowse", null, false);
 		vp.CanvasComputerDriveVideo = Obj("CanvasComputerDriveVideo", null, false);
 		vp.CanvasLoader = Obj("CanvasLoader", null, false);

@@ -22,6 +22,12 @@ public static class Host
 	{
 		string[] w = line.Trim().Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
 		if (w.Length == 0) return true;
+		int args = w[0] == "tap" || w[0] == "swipe" ? 2 : w[0] == "wait" || w[0] == "press" || w[0] == "click" ? 1 : 0;
+		if (w.Length <= args)
+		{
+			Engine.Print("missing argument: " + w[0] + Usage);
+			return true;
+		}
 		switch (w[0])
 		{
 			case "quit": return false;
@@ -31,10 +37,12 @@ public static class Host
 			case "click": Click(w[1]); Engine.Frame(); break;
 			case "tap": Touch(TouchPhase.Began, new Vector2(F(w[1]), F(w[2])), Vector2.zero); break;
 			case "swipe": Touch(TouchPhase.Moved, new Vector2(Screen.width / 2, Screen.height / 2), new Vector2(F(w[1]), F(w[2]))); break;
-			default: Engine.Print("unknown command: " + w[0] + " (press, click, tap, swipe, wait, show, quit)"); break;
+			default: Engine.Print("unknown command: " + w[0] + Usage); break;
 		}
 		return true;
 	}
+
+	const string Usage = " (press, click, tap, swipe, wait, show, quit)";
 
 	static float F(string s) { return float.Parse(s, CultureInfo.InvariantCulture); }
 
@@ -75,7 +83,8 @@ public static class Host
 		else Engine.Guard(() => b.onClick.Invoke());
 	}
 
-	/// Prints the active objects that hold a script or a Text, and each active Text's text.
+	/// Prints the active objects that hold a script or a Text or are a canvas (a panel that opens),
+	/// and each active Text's text.
 	public static void Show()
 	{
 		Engine.Print("-- " + Engine.CurrentScene + " at " + Time.time.ToString("F2", CultureInfo.InvariantCulture) + " s");
@@ -102,7 +111,7 @@ public static class Host
 		if (!go.activeInHierarchy) return;
 		string scripts = string.Join(", ", go.GetComponents<MonoBehaviour>().Where(c => !(c is Text)).Select(Describe));
 		Text text = go.GetComponent<Text>();
-		if (scripts != "" || text != null || go.transform.parent == null)
+		if (scripts != "" || text != null || go.transform.parent == null || go.name.StartsWith("Canvas"))
 			Engine.Print(indent + go.name + (scripts != "" ? " [" + scripts + "]" : "") + (text != null ? " \"" + text.text.Replace("\n", "\\n") + "\"" : ""));
 		foreach (Transform child in go.transform) Show(child.gameObject, indent + "  ");
 	}

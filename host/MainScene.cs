@@ -16,6 +16,7 @@ public static partial class Scenes
 		vp.googleAnalytics = gm.AddComponent<GoogleAnalyticsV4>();
 		vp.audioSourceMainMenu = Add<AudioSource>("AudioMainMenu", gm);
 		vp.audioSourceMainMenu.clip = new AudioClip("mainmenu");
+		vp.audioSourceMainMenu.playOnAwake = true;
 		vp.audioSourceMainBack = Add<AudioSource>("AudioMainBack", gm);
 		vp.audioSourceMainBack.clip = new AudioClip("mainback");
 		Script<gameAudio>("GameAudio", null, true, a =>

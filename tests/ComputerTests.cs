@@ -50,6 +50,7 @@ public class ComputerTests
 	{
 		Run.Continue(3).Do("press computer.pressMobese", "press computermobese.pressSerkan1");
 		Assert.Equal("s1", vPlayer.Instance.videoToPlayMobese);
+		Assert.False(computermobese.Instance.ButtonRiza1.interactable);
 		Assert.True(vPlayer.Instance.CanvasMainVideoMobese.activeSelf);
 	}
 

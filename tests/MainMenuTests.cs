@@ -12,6 +12,7 @@ public class MainMenuTests
 	{
 		Run run = new Run().Main().Do("wait 4", "press mainmenu.pressAnyButton", "press mainmenu.pressStoryButton");
 		string id = vPlayer.Instance.selectedGameID;
+		Assert.True(run.Printed("sound: mainmenu"));
 		Assert.Equal(id, PlayerPrefs.GetString("selectedGameID"));
 		Assert.Equal("0", File.ReadAllText(Path.Combine(run.Data, "user", id, "level")));
 		Assert.Equal("10", vPlayer.Instance.readSense(id));

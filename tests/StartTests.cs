@@ -29,4 +29,12 @@ public class StartTests
 		Host.Command("wait " + ClipLengths.Of("video360.mp4"));
 		Assert.Equal("main", Engine.CurrentScene);
 	}
+
+	[Fact]
+	public void CommandWithoutItsArgumentIsAnsweredWithTheUsage()
+	{
+		Run run = new Run().Do("wait", "tap 5");
+		Assert.True(run.Printed("missing argument: wait (press, click, tap, swipe, wait, show, quit)"));
+		Assert.True(run.Printed("missing argument: tap (press, click, tap, swipe, wait, show, quit)"));
+	}
 }

@@ -265,7 +265,8 @@ namespace UnityEngine
 		public bool playOnAwake { get; set; }
 		public bool isPlaying { get; private set; }
 		public bool mute { get; set; }
-		public void Play() { isPlaying = true; Engine.Print("sound: " + clip?.name); }
+		void OnEnable() { if (playOnAwake) Play(); }
+		public void Play() { isPlaying = true; if (clip != null) Engine.Print("sound: " + clip.name); }
 		public void PlayOneShot(AudioClip clip, float volumeScale) { Engine.Print("sound: " + clip?.name); }
 		public void Stop() { isPlaying = false; }
 		public void Pause() { isPlaying = false; }
