@@ -91,8 +91,8 @@ public class videoStory : MonoBehaviour
 
 	/// <summary>
 	/// The ending: the figures that the main menu's star and the next game's carried sense read,
-	/// then back to the main menu, with its star. _last is this game's sense lost, _final the least of all
-	/// finished games.
+	/// then back to the main menu, with its star. _last is this game's sense lost, _final the
+	/// least of all finished games.
 	/// </summary>
 	void endGame()
 	{
