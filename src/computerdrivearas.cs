@@ -5,6 +5,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 
 /// <summary>
 /// Drive window that shows pictures and videos from the current drive path, steps through
@@ -62,18 +63,20 @@ public class computerdrivearas: MonoBehaviour
 		files.AddRange(Directory.GetFiles(fullpath, "*.JPG", SearchOption.TopDirectoryOnly));
 		files.AddRange(Directory.GetFiles(fullpath, "*.mp4", SearchOption.TopDirectoryOnly));
 		files.AddRange(Directory.GetFiles(fullpath, "*.MP4", SearchOption.TopDirectoryOnly));
+		files = files.Distinct().ToList();
 		vPlayer.Instance.browserList.Clear();
 		for (var i = 0; i < files.Count; i++)
 		{
 			FileInfo fileinfo = new FileInfo(files[i]);
 			WWW www = new WWW(fileinfo.Directory + "/small/" + fileinfo.Name);
 			yield return www;
+			Texture2D texture = www.texture;
 			var index = i;
 			bool video = fileinfo.Extension == ".mp4" || fileinfo.Extension == ".MP4";
 			GameObject button = Instantiate(video ? btnVideo : btnFile) as GameObject;
 			button.name = fileinfo.Name;
 			button.transform.SetParent(folderPanel, false);
-			button.GetComponentInChildren<Image>().overrideSprite = Sprite.Create(www.texture, new Rect(0, 0, www.texture.width, www.texture.height), new Vector2(www.texture.width / 2, www.texture.height / 2));
+			button.GetComponentInChildren<Image>().overrideSprite = Sprite.Create(texture, new Rect(0, 0, texture.width, texture.height), new Vector2(texture.width / 2, texture.height / 2));
 			button.GetComponentInChildren<Button>().onClick.AddListener(() => loadFile(fileinfo, index));
 			vPlayer.Instance.browserList.Add(fileinfo);
 			www.Dispose();
@@ -114,6 +117,7 @@ public class computerdrivearas: MonoBehaviour
         // The sprite pivot (1,1) is the top-right corner, so the image is anchored from that
         // corner.
         btnImage.GetComponentInChildren<Image>().overrideSprite = Sprite.Create(www.texture, new Rect(0, 0, www.texture.width, www.texture.height), new Vector2(1.0f, 1.0f));
+        www.Dispose();
         // Unloads the sprite left behind by the previous image so paging through many pictures
         // does not keep them in memory.
         Resources.UnloadUnusedAssets();

@@ -6,6 +6,7 @@ using System;
 
 using System.IO;
 using System.Collections.Generic;
+using System.Linq;
 
 public class computerdriveece : MonoBehaviour
 {
@@ -147,6 +148,8 @@ public class computerdriveece : MonoBehaviour
 
         files.AddRange(Directory.GetFiles(fullpath, "*.mp4", SearchOption.TopDirectoryOnly));
         files.AddRange(Directory.GetFiles(fullpath, "*.MP4", SearchOption.TopDirectoryOnly));
+        // A file system that ignores case returns each file for both spellings; it is listed once.
+        files = files.Distinct().ToList();
 
         vPlayer.Instance.browserList.Clear();
 
@@ -156,15 +159,17 @@ public class computerdriveece : MonoBehaviour
             string file = new FileInfo(files[i]).Name;
             string path1 = fileinfo.Directory + "/small/" + fileinfo.Name;
 
+            // Every file of the EFE drive, and each file named below, is shown whether or not it is
+            // unlocked: it joins this load's list, and the saved list stays as it was.
             if(vPlayer.Instance.drivePath=="EFE")
             {
-                a1 = "something";
+                a1 += "_" + file + "_";
             }
 
 
-            if (file=="P5068.mp4" || file=="BIRLIKTEGUZELIZ.jpg" || file=="H04067.jpg" || file == "VENUSX8584.jpg" || file == " VENUSZ105967.jpg" || file=="M010213.jpg" || file == "IMG_9881.jpg" || file == "L395353.jpg" || file == "K258432.jpg" || file == "L495459.jpg")
+            if (file=="P5068.mp4" || file=="BIRLIKTEGUZELIZ.jpg" || file=="H04067.jpg" || file == "VENUSX8584.jpg" || file == "VENUSZ105967.jpg" || file=="M010213.jpg" || file == "IMG_9881.jpg" || file == "L395353.jpg" || file == "K258432.jpg" || file == "L495459.jpg")
             {
-                a1 = "something";
+                a1 += "_" + file + "_";
             }
 
             if (a1.Contains("_" + file + "_"))
@@ -173,6 +178,8 @@ public class computerdriveece : MonoBehaviour
                 // file list order.
                 WWW www = new WWW(path1);
                 yield return www;
+                // Each read of www.texture decodes a new texture, so it is read once.
+                Texture2D texture = www.texture;
 
                 // Captured per pass so each button's listener keeps its own value. It is the
                 // position in files, not in browserList, which holds only unlocked files.
@@ -184,7 +191,7 @@ public class computerdriveece : MonoBehaviour
                     button.name = file;
                     button.transform.SetParent(this.folderPanel, false);
 
-                    button.GetComponentInChildren<Image>().overrideSprite = Sprite.Create(www.texture, new Rect(0, 0, www.texture.width, www.texture.height), new Vector2(www.texture.width / 2, www.texture.height / 2));
+                    button.GetComponentInChildren<Image>().overrideSprite = Sprite.Create(texture, new Rect(0, 0, texture.width, texture.height), new Vector2(texture.width / 2, texture.height / 2));
                     button.GetComponentInChildren<Button>().onClick.AddListener(() => this.loadFile(fileinfo, index));
                 }
                 else
@@ -193,7 +200,7 @@ public class computerdriveece : MonoBehaviour
                     button.name = file;
                     button.transform.SetParent(this.folderPanel, false);
 
-                    button.GetComponentInChildren<Image>().overrideSprite = Sprite.Create(www.texture, new Rect(0, 0, www.texture.width, www.texture.height), new Vector2(www.texture.width / 2, www.texture.height / 2));
+                    button.GetComponentInChildren<Image>().overrideSprite = Sprite.Create(texture, new Rect(0, 0, texture.width, texture.height), new Vector2(texture.width / 2, texture.height / 2));
                     button.GetComponentInChildren<Button>().onClick.AddListener(() => this.loadFile(fileinfo, index));
                 }
 
@@ -345,7 +352,7 @@ public class computerdriveece : MonoBehaviour
 
             if (file.Extension == ".jpg" || file.Extension == ".JPG")
             {
-                if (fileinfo.Extension != ".jpg" || fileinfo.Extension != ".JPG")
+                if (fileinfo.Extension != ".jpg" && fileinfo.Extension != ".JPG")
                 {
                     this.pressCloseFullVideo();
                 }
@@ -355,7 +362,7 @@ public class computerdriveece : MonoBehaviour
             {
                 if (file.Extension == ".mp4" || file.Extension == ".MP4")
                 {
-                    if (fileinfo.Extension != ".mp4" || fileinfo.Extension != ".MP4")
+                    if (fileinfo.Extension != ".mp4" && fileinfo.Extension != ".MP4")
                     {
                         pressCloseFull();
                     }
@@ -377,7 +384,7 @@ public class computerdriveece : MonoBehaviour
 
             if (file.Extension == ".jpg" || file.Extension == ".JPG")
             {
-                if (fileinfo.Extension != ".jpg" || fileinfo.Extension != ".JPG")
+                if (fileinfo.Extension != ".jpg" && fileinfo.Extension != ".JPG")
                 {
                     this.pressCloseFullVideo();
                 }
@@ -387,7 +394,7 @@ public class computerdriveece : MonoBehaviour
             {
                 if (file.Extension == ".mp4" || file.Extension == ".MP4")
                 {
-                    if (fileinfo.Extension != ".mp4" || fileinfo.Extension != ".MP4")
+                    if (fileinfo.Extension != ".mp4" && fileinfo.Extension != ".MP4")
                     {
                         pressCloseFull();
                     } else

@@ -281,6 +281,9 @@ public class computermobese : MonoBehaviour {
 
 		if (vPlayer.Instance.gameLevel >= 2) {
 			Button1.interactable = true;
+			// The other tabs stay locked until the level 11 and level 17 blocks below open them.
+			Button2.interactable = false;
+			Button3.interactable = false;
 			// Names still to be revealed show as question marks. The level 11 and level 17 blocks
 			// below overwrite these labels.
 			Button1.GetComponentInChildren<Text>().text = "SERKAN AKSOY";
@@ -299,6 +302,8 @@ public class computermobese : MonoBehaviour {
 			starSerkan3.gameObject.SetActive (false);
 			starSerkan4.gameObject.SetActive (false);
 			starSerkan5.gameObject.SetActive (false);
+			foreach (Image star in new[] { starRiza1, starRiza2, starRiza3, starRiza4, starSK1, starSK2, starSK3, starSK4, starSK5, starSK6, starSK7, starSK8 })
+				star.gameObject.SetActive (false);
 
 			if (vPlayer.Instance.gameLevel == 3) {
 				ButtonSerkan1.interactable = true;
@@ -346,7 +351,6 @@ public class computermobese : MonoBehaviour {
 				}
 			}
 			// Riza's stars are read only after level 11, and SK's stars only after level 17.
-			// Neither set is hidden in the reset above.
 			if (vPlayer.Instance.gameLevel > 11) {
 
 				int s1 = PlayerPrefs.GetInt (vPlayer.Instance.selectedGameID + "-r1star");

@@ -249,6 +249,9 @@ public class computerpass : MonoBehaviour
 	
 	public void pressClose()
 	{
+		// Hiding the keypad stops a pending result coroutine, so its reset is done here.
+		imgLcd.GetComponent<Image>().color = new Color32(242,242,242,255);
+		checking = false;
 		textLcd.text = "";
 		stringLcd = "";
 		gameAudio.Instance.playAudio("mouse");

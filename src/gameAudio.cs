@@ -416,12 +416,13 @@ public class gameAudio : MonoBehaviour
 		
 	    audioSource.PlayOneShot(audioSource.clip, 1F);
 		// Toggling the canvas off and on restarts it when a subtitle is already showing. An
-		// earlier hideSub coroutine still runs and can hide the new subtitle early.
+		// earlier hideSub coroutine is stopped, so it cannot hide the new subtitle early.
 		if(vPlayer.Instance.subStatus == 1 && showSub > 0)
 		{
 			CanvasAudio.SetActive(false);
 			CanvasAudio.SetActive(true);
 			audioText.text = sub;
+			StopAllCoroutines();
 			StartCoroutine(hideSub(showSub));	
 		}
 	}

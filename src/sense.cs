@@ -13,7 +13,7 @@ public class sense : MonoBehaviour {
 		float senNext = (float)vPlayer.Instance.senseLevel / (float)vPlayer.Instance.maxSense;
 		// Bar width scales to 250 at full, e.g. 3 of 10 gives 75.
 		vPlayer.Instance.CanvasSenseBar.GetComponent<RectTransform>().sizeDelta = new Vector2(senNext * (float)250, 12);
-		vPlayer.Instance.CanvasSenseText.text = vPlayer.Instance.maxSense + "/" + vPlayer.Instance.senseLevel;
+		vPlayer.Instance.CanvasSenseText.text = vPlayer.Instance.senseLevel + "/" + vPlayer.Instance.maxSense;
 	}
 	public void showPacks(){
         if (vPlayer.Instance.sorguActive == 0){

@@ -336,11 +336,11 @@ public class subtitles : MonoBehaviour
 			{
 				this.subText.text = LocalizationManager.Instance.GetText("subSerkanS_31");
 			}
-			else if (videoTime > 3485f && videoTime < 3440f)
+			else if (videoTime > 3485f && videoTime < 3540f)
 			{
 				this.subText.text = LocalizationManager.Instance.GetText("subSerkanS_32");
 			}
-			else if (videoTime > 3445f && videoTime < 3615f)
+			else if (videoTime > 3545f && videoTime < 3615f)
 			{
 				this.subText.text = LocalizationManager.Instance.GetText("subSerkanS_33");
 			}

@@ -241,13 +241,8 @@ public class vPlayer : MonoBehaviour
 		hideNotif();
 	}
 
-	/// <summary>
-	/// The notification's tap; a first-time hint that held a camera clip lets it play on.
-	/// </summary>
 	public void hideNotif()
 	{
-		if (NotifTextCont.gameObject.activeSelf && CanvasMainVideoMobese.activeSelf && videoMobese.Instance.playerPaused)
-			videoMobese.Instance.playpauseVideo();
 		CanvasNotif.SetActive(false);
 	}
 

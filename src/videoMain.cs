@@ -29,7 +29,7 @@ public class videoMain : MonoBehaviour {
 
 		} else {
 			// width should be 100%
-			float newHeight = (Screen.width / 16)*9 ;
+			float newHeight = (Screen.width / 16f)*9 ;
 			image.rectTransform.sizeDelta= new Vector2 (Screen.width, newHeight);
 			float heightToMove = (Screen.height - newHeight)/2;
 			image.transform.position = new Vector3(0, -heightToMove, this.transform.position.z);
@@ -37,8 +37,12 @@ public class videoMain : MonoBehaviour {
 		}
 	}
 	void OnDisable () {
-		// Dropping the reference makes the next playVideo add another VideoPlayer and AudioSource
-		// to this object.
+		// The pair is removed with the reference, so the next playVideo adds a fresh VideoPlayer and
+		// AudioSource to this object.
+		if (videoPlayer) {
+			Destroy(videoPlayer);
+			Destroy(audioSource);
+		}
 		videoPlayer = null;
 		image.texture = null;
 		// Opaque black hides the stale frame until PrepareCompleted restores white.
@@ -76,8 +80,8 @@ public class videoMain : MonoBehaviour {
 
 			Debug.Log ("Created videoPlayer");
 		}
-		// This subscribes on every call, so repeated calls with the same player run
-		// PrepareCompleted more than once.
+		// Subscribed once however often this runs with the same player.
+		videoPlayer.prepareCompleted -= PrepareCompleted;
 		videoPlayer.prepareCompleted += PrepareCompleted;
 		videoPlayer.Prepare();		
 	}

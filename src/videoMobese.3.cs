@@ -6,7 +6,7 @@ public partial class videoMobese : MonoBehaviour
 	/// Sets the button position for playback time t (seconds) in the clip named by
 	/// vPlayer.Instance.videoToPlayMobese, then scales it onto the screen. posV is only assigned
 	/// when a branch matches, so an unknown clip name or a t before a clip's first key keeps
-	/// whatever posV held from the previous call.
+	/// the key of the previous call.
 	/// </summary>
 	private void updateButtons(float t)
 	{
@@ -7159,9 +7159,8 @@ public partial class videoMobese : MonoBehaviour
 		// Keyframes are in a 1136-wide reference space. On a 2272-wide screen scale is 2, so x 400
 		// becomes 800.
 		float scale = (float)Screen.width / 1136f;
-		// Screen.width / 16 is integer division, so the remainder is dropped before multiplying by
-		// 9. At width 1000 this gives 62 * 9 = 558, not 562.5.
-		float videoHeight = (float)((Screen.width / 16) * 9);
+		// At width 1000 the strip is 562.5 tall.
+		float videoHeight = (float)((Screen.width / 16f) * 9);
 		// This is half the space left over once a 16:9 strip the full screen width is placed. At
 		// 2272x1280 the strip is 1278 tall, so offsetY is 1. When the screen is shorter than 16:9,
 		// offsetY is negative.
@@ -7169,11 +7168,12 @@ public partial class videoMobese : MonoBehaviour
 		// y is scaled by the width ratio too, then shifted by offsetY, so a key's y is measured
 		// from the bottom of the 16:9 strip. Hidden keys at 20000 scale up as well and stay off
 		// screen.
-		posV = new Vector3(posV.x * scale, posV.y * scale + offsetY, 0f);
+		// The scaled position goes to a local, so posV keeps the key for a call that matches none.
+		Vector3 pos = new Vector3(posV.x * scale, posV.y * scale + offsetY, 0f);
 		// The log runs on every call, so it writes one line per update while a clip plays.
-		Debug.Log(posV.ToString() + " diff:" + offsetY);
+		Debug.Log(pos.ToString() + " diff:" + offsetY);
 		// This sets transform.position, not an anchored position, so the scaled values are taken
 		// as screen pixels.
-		btnTrue.transform.position = posV;
+		btnTrue.transform.position = pos;
 	}
 }

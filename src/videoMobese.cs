@@ -155,7 +155,7 @@ public partial class videoMobese : MonoBehaviour
 			}
 		}
 		Debug.Log(Screen.width / Screen.height);
-		if ((float)(Screen.width / Screen.height) <= 1.78f)
+		if ((float)Screen.width / Screen.height <= 1.78f)
 		{
 			image.transform.localPosition = new Vector3(0f, 0f, base.transform.position.z);
 			imageMP.transform.localPosition = new Vector3(0f, 0f, base.transform.position.z);
@@ -656,9 +656,9 @@ public partial class videoMobese : MonoBehaviour
 		if (mp.Control.IsPlaying())
 		{
 			float currentTime = (float)mp.Control.GetCurrentTimeMs() / 1000f;
-			// playStatus leaves -1 only once playback time has moved past zero; until then the
-			// paused branch below ignores touches, so a tap before the clip starts is never
-			// checked.
+			// playStatus leaves -1 only once playback time has moved past zero; until then a tap
+			// is never checked as an answer, and only level 3's first-frame hint takes one to
+			// resume.
 			if (currentTime > 0f && playStatus == -1)
 			{
 				playStatus = 0;
@@ -685,7 +685,7 @@ public partial class videoMobese : MonoBehaviour
 			// level a tap here resumes it instead of being checked as an answer.
 			if (pausedTime == 0f)
 			{
-				if (Input.touchCount > 0 && Input.GetTouch(0).phase == TouchPhase.Began && playStatus == 0 && vPlayer.Instance.gameLevel == 3)
+				if (Input.touchCount > 0 && Input.GetTouch(0).phase == TouchPhase.Began && playStatus == -1 && vPlayer.Instance.gameLevel == 3)
 				{
 					playerPaused = false;
 					mp.Control.Play();

@@ -42,6 +42,7 @@ public class videoprewait : MonoBehaviour
     void OnDisable()
     {
         mp.CloseVideo();
+        ready = 0;
     }
 
     void OnEnd()

@@ -58,6 +58,7 @@ public class ComputerTests
 	public void PinOpensTheSecuredDriveAndAWrongOneCostsSense()
 	{
 		Run run = Run.Continue(26).Do("press computer.pressDrive", "press computerdrive.pressAras", "click FolderAras", "press computerdrivearas.pressSecuredFolder");
+		run.Do("press computerpass.press2", "press computerpass.press5", "press computerpass.press3", "press computerpass.press4", "press computerpass.press1", "press computerpass.pressClose", "press computerdrivearas.pressSecuredFolder");
 		run.Do("press computerpass.press1", "press computerpass.press1", "press computerpass.press1", "press computerpass.press1", "press computerpass.press1", "wait 1.1");
 		Assert.Equal(4, vPlayer.Instance.senseLevel);
 		run.Do("press computerpass.press2", "press computerpass.press5", "press computerpass.press3", "press computerpass.press4", "press computerpass.press1", "wait 1.1");
@@ -70,9 +71,8 @@ public class ComputerTests
 	[Fact]
 	public void EceDriveListsTheUnlockedFileAndTheRightVideoMovesToTen()
 	{
-		Run run = Run.Continue(9);
-		PlayerPrefs.SetString("1000unlockFiles", "_VENUSZ105967.jpg__HA4959.mp4_");
-		run.Do("press computer.pressDrive", "press computerdrive.pressEce", "click FolderEce", "wait 0.5");
+		Run run = Run.Continue(9).Do("press computer.pressDrive", "press computerdrive.pressEce", "click FolderEce", "wait 0.5");
+		Assert.Equal("_HA4959.mp4_", PlayerPrefs.GetString("1000unlockFiles"));
 		Assert.Equal(new[] { "HA4959.mp4", "VENUSZ105967.jpg" }, vPlayer.Instance.browserList.ConvertAll(f => f.Name).OrderBy(n => n));
 		Assert.False(vPlayer.Instance.CanvasLoader.activeSelf);
 		run.Do("click VENUSZ105967.jpg", "wait 0.1");

@@ -9,7 +9,7 @@ public class MobeseTests
 	static Run Clip(int level, string press, int sense = 5)
 	{
 		Run run = Run.Continue(level, sense).Do("press computer.pressMobese", "press computermobese." + press, "wait 0.5");
-		if (level == 3) run.Do("press vPlayer.hideNotif");
+		if (level == 3) run.Do("tap 5 5", "press vPlayer.hideNotif");
 		return run;
 	}
 

@@ -96,6 +96,6 @@ public class SenseTests
 		vPlayer.Instance.CanvasSense.SetActive(false);
 		vPlayer.Instance.CanvasSense.SetActive(true);
 		Assert.Equal(75f, ((RectTransform)vPlayer.Instance.CanvasSenseBar.transform).sizeDelta.x, 3);
-		Assert.Equal("10/3", vPlayer.Instance.CanvasSenseText.text);
+		Assert.Equal("3/10", vPlayer.Instance.CanvasSenseText.text);
 	}
 }

@@ -77,5 +77,11 @@ public class StoryTests
 		Assert.Equal("subFirstMail_1", subtitles.Instance.subText.text);
 		run.Do("wait 1.2");
 		Assert.Equal("", subtitles.Instance.subText.text);
+		run = new Run();
+		PlayerPrefs.SetInt("subStatus", 1);
+		Run.Save(run.Data, "1000", 8, 20, 100);
+		PlayerPrefs.SetString("selectedGameID", "1000");
+		run.Main().Do("press mainmenu.pressContButton", "wait 140");
+		Assert.Equal("subSerkanS_32", subtitles.Instance.subText.text);
 	}
 }

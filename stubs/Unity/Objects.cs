@@ -225,5 +225,6 @@ namespace UnityEngine
 	public class MonoBehaviour : Behaviour
 	{
 		public Coroutine StartCoroutine(IEnumerator routine) { return Engine.StartCoroutine(this, routine); }
+		public void StopAllCoroutines() { Engine.StopCoroutines(this); }
 	}
 }
