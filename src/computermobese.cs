@@ -304,6 +304,9 @@ public class computermobese : MonoBehaviour {
 			starSerkan5.gameObject.SetActive (false);
 			foreach (Image star in new[] { starRiza1, starRiza2, starRiza3, starRiza4, starSK1, starSK2, starSK3, starSK4, starSK5, starSK6, starSK7, starSK8 })
 				star.gameObject.SetActive (false);
+			// A clip that pulsed at an earlier level is drawn at full alpha again.
+			foreach (Button clip in new[] { ButtonSerkan1, ButtonSerkan2, ButtonSerkan3, ButtonSerkan4, ButtonSerkan5, ButtonRiza1, ButtonRiza2, ButtonRiza3, ButtonRiza4, ButtonSK1, ButtonSK2, ButtonSK3, ButtonSK4, ButtonSK5, ButtonSK6, ButtonSK7, ButtonSK8 })
+				clip.gameObject.GetComponent<Image>().color = new Color(1f, 1f, 1f, 1f);
 
 			if (vPlayer.Instance.gameLevel == 3) {
 				ButtonSerkan1.interactable = true;
