@@ -73,7 +73,7 @@ public class computerdrivearas: MonoBehaviour
 			Texture2D texture = www.texture;
 			var index = i;
 			bool video = fileinfo.Extension == ".mp4" || fileinfo.Extension == ".MP4";
-			GameObject button = Instantiate(video ? btnVideo : btnFile) as GameObject;
+			GameObject button = Instantiate(video ? btnVideo : btnFile);
 			button.name = fileinfo.Name;
 			button.transform.SetParent(folderPanel, false);
 			button.GetComponentInChildren<Image>().overrideSprite = Sprite.Create(texture, new Rect(0, 0, texture.width, texture.height), new Vector2(texture.width / 2, texture.height / 2));

@@ -113,8 +113,6 @@ public class computerdriveece : MonoBehaviour
 
     IEnumerator loadFolder(string subPath = "")
     {
-        RectTransform itempanel = this.folderPanel.GetComponent<RectTransform>();
-        GridLayoutGroup itempanel2 = this.folderPanel.GetComponent<GridLayoutGroup>();
         // The buttons of the last build go first, so a folder opened again lists each file once.
         foreach (Transform old in this.folderPanel)
             Destroy(old.gameObject);
@@ -130,14 +128,14 @@ public class computerdriveece : MonoBehaviour
 
         // Unlock list for this saved game: each unlocked file name is wrapped in underscores, e.g.
         // "_HA4959.mp4_", so a Contains test on "_name_" cannot match part of a longer name.
-        string a1 = UnityEngine.PlayerPrefs.GetString(vPlayer.Instance.selectedGameID + "unlockFiles");
+        string unlockedFiles = UnityEngine.PlayerPrefs.GetString(vPlayer.Instance.selectedGameID + "unlockFiles");
 
-        if (a1 == string.Empty)
+        if (unlockedFiles == string.Empty)
         {
             // With no saved list, the first load unlocks only this one video and stores it, so the
             // next load finds a non-empty value.
             UnityEngine.PlayerPrefs.SetString(vPlayer.Instance.selectedGameID + "unlockFiles", "_HA4959.mp4_");
-            a1 = "_HA4959.mp4_";
+            unlockedFiles = "_HA4959.mp4_";
         }
 
         string fullpath = path+"/full/";
@@ -156,27 +154,27 @@ public class computerdriveece : MonoBehaviour
         for (var i = 0; i < files.Count; i++)
         {
             FileInfo fileinfo = new FileInfo(files[i]);
-            string file = new FileInfo(files[i]).Name;
-            string path1 = fileinfo.Directory + "/small/" + fileinfo.Name;
+            string file = fileinfo.Name;
+            string thumbnailPath = fileinfo.Directory + "/small/" + fileinfo.Name;
 
             // Every file of the EFE drive, and each file named below, is shown whether or not it is
             // unlocked: it joins this load's list, and the saved list stays as it was.
             if(vPlayer.Instance.drivePath=="EFE")
             {
-                a1 += "_" + file + "_";
+                unlockedFiles += "_" + file + "_";
             }
 
 
             if (file=="P5068.mp4" || file=="BIRLIKTEGUZELIZ.jpg" || file=="H04067.jpg" || file == "VENUSX8584.jpg" || file == "VENUSZ105967.jpg" || file=="M010213.jpg" || file == "IMG_9881.jpg" || file == "L395353.jpg" || file == "K258432.jpg" || file == "L495459.jpg")
             {
-                a1 += "_" + file + "_";
+                unlockedFiles += "_" + file + "_";
             }
 
-            if (a1.Contains("_" + file + "_"))
+            if (unlockedFiles.Contains("_" + file + "_"))
             {
                 // Thumbnails load one at a time; each waits for the last, and buttons appear in
                 // file list order.
-                WWW www = new WWW(path1);
+                WWW www = new WWW(thumbnailPath);
                 yield return www;
                 // Each read of www.texture decodes a new texture, so it is read once.
                 Texture2D texture = www.texture;
@@ -187,7 +185,7 @@ public class computerdriveece : MonoBehaviour
 
                 if (fileinfo.Extension == ".mp4" || fileinfo.Extension == ".MP4")
                 {
-                    GameObject button = Instantiate(this.btnVideo) as GameObject;
+                    GameObject button = Instantiate(this.btnVideo);
                     button.name = file;
                     button.transform.SetParent(this.folderPanel, false);
 
@@ -196,7 +194,7 @@ public class computerdriveece : MonoBehaviour
                 }
                 else
                 {
-                    GameObject button = Instantiate(this.btnFile) as GameObject;
+                    GameObject button = Instantiate(this.btnFile);
                     button.name = file;
                     button.transform.SetParent(this.folderPanel, false);
 
@@ -429,7 +427,7 @@ public class computerdriveece : MonoBehaviour
         Debug.Log("************************ PrepareCompleted Video");
         this.image.texture = videoPlayer.texture;
         this.image.color = new Color(1f, 1f, 1f, 1f);
-        videoPlayer.frame = (long)1;
+        videoPlayer.frame = 1;
         this.videoPlayer.Play();
         audioSource.Play();
 
@@ -471,9 +469,9 @@ public class computerdriveece : MonoBehaviour
 
                 // This flag is kept apart from "firstFile", so the files hint shows once more on
                 // the first wrong photo of a saved game.
-                int firstFile = UnityEngine.PlayerPrefs.GetInt(vPlayer.Instance.selectedGameID + "firstFileFail");
+                int firstFileFail = UnityEngine.PlayerPrefs.GetInt(vPlayer.Instance.selectedGameID + "firstFileFail");
 
-                if (firstFile != 1)
+                if (firstFileFail != 1)
                 {
                     vPlayer.Instance.showNotif("hint", LocalizationManager.Instance.GetText("HINT_FILES"), 0, 0);
                     UnityEngine.PlayerPrefs.SetInt(vPlayer.Instance.selectedGameID + "firstFileFail", 1);

@@ -40,12 +40,12 @@ public class subtitles : MonoBehaviour
 		{
 			// The position is scaled by 25/1000. For example, a seek of 8000 gives 200, and a seek
 			// of 40 gives 1. The result is a fractional frame value, not a whole number.
-			float num = videoSeek * 25f / 1000f;
+			float frame = videoSeek * 25f / 1000f;
 			// A very small positive seek can give a product that rounds to zero in float
 			// arithmetic. This check keeps such values from being passed on as frame zero.
-			if (num > 0f)
+			if (frame > 0f)
 			{
-				this.updateWithVideoFrame(videoName, num);
+				this.updateWithVideoFrame(videoName, frame);
 			}
 		}
 	}
