@@ -94,7 +94,7 @@ public class intro : MonoBehaviour
 	{
 		if(ready == 1)
 		{
-			float currentTimeMs = (float)mp.Control.GetCurrentTimeMs();
+			float currentTimeMs = mp.Control.GetCurrentTimeMs();
 			float currentTime = currentTimeMs / 1000;
 			
 			// The overlay text appears once the second video passes 3 seconds, 3000 ms divided by

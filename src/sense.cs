@@ -10,9 +10,9 @@ public class sense : MonoBehaviour {
 	void OnEnable () {
 		
 		// Integer fields are cast to float first; integer division would give 0 below the maximum.
-		float senNext = (float)vPlayer.Instance.senseLevel / (float)vPlayer.Instance.maxSense;
+		float senNext = (float)vPlayer.Instance.senseLevel / vPlayer.Instance.maxSense;
 		// Bar width scales to 250 at full, e.g. 3 of 10 gives 75.
-		vPlayer.Instance.CanvasSenseBar.GetComponent<RectTransform>().sizeDelta = new Vector2(senNext * (float)250, 12);
+		vPlayer.Instance.CanvasSenseBar.GetComponent<RectTransform>().sizeDelta = new Vector2(senNext * 250f, 12);
 		vPlayer.Instance.CanvasSenseText.text = vPlayer.Instance.senseLevel + "/" + vPlayer.Instance.maxSense;
 	}
 	public void showPacks(){

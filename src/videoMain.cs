@@ -17,7 +17,7 @@ public class videoMain : MonoBehaviour {
 	private AudioSource audioSource;
 
 	void Start () {
-		float phoneAspect = (float)Screen.width / (float)Screen.height;
+		float phoneAspect = (float)Screen.width / Screen.height;
 		// Screens wider than about 16:9 fill the height; for example, 2340x1080 gives a 1911.6
 		// wide image offset by 214.2.
 		if (phoneAspect > 1.78)  {

@@ -269,7 +269,7 @@ public partial class videoMobese : MonoBehaviour
 	public void rewindVideo()
 	{
 		mobeseTitle.Instance.CanvasMobeseHint3.gameObject.SetActive(false);
-		float currentTime = (float)mp.Control.GetCurrentTimeMs() / 1000f;
+		float currentTime = mp.Control.GetCurrentTimeMs() / 1000f;
 		// At time zero a rewind does nothing and costs no life, only a click sound.
 		if (currentTime == 0f)
 		{
@@ -305,7 +305,7 @@ public partial class videoMobese : MonoBehaviour
 	public void forwardVideo()
 	{
 		mobeseTitle.Instance.CanvasMobeseHint3.gameObject.SetActive(false);
-		float currentTime = (float)mp.Control.GetCurrentTimeMs() / 1000f;
+		float currentTime = mp.Control.GetCurrentTimeMs() / 1000f;
 		Debug.Log(currentTime);
 		Debug.Log(mp.Info.GetDurationMs());
 		// A skip at the exact end of the clip is free and does nothing.
@@ -318,9 +318,9 @@ public partial class videoMobese : MonoBehaviour
 		// Skip moves 5 seconds ahead, capped at the clip length, e.g. 28s in a 30s clip goes to
 		// 30s.
 		float targetTime = currentTime + 5f;
-		if (targetTime * 1000f > (float)mp.Info.GetDurationMs())
+		if (targetTime * 1000f > mp.Info.GetDurationMs())
 		{
-			targetTime = (float)mp.Info.GetDurationMs() / 1000f;
+			targetTime = mp.Info.GetDurationMs() / 1000f;
 		}
 		mp.Control.Seek(targetTime * 1000f);
 		updateButtons(targetTime);
@@ -655,7 +655,7 @@ public partial class videoMobese : MonoBehaviour
 		}
 		if (mp.Control.IsPlaying())
 		{
-			float currentTime = (float)mp.Control.GetCurrentTimeMs() / 1000f;
+			float currentTime = mp.Control.GetCurrentTimeMs() / 1000f;
 			// playStatus leaves -1 only once playback time has moved past zero; until then a tap
 			// is never checked as an answer, and only level 3's first-frame hint takes one to
 			// resume.
@@ -680,7 +680,7 @@ public partial class videoMobese : MonoBehaviour
 		}
 		else
 		{
-			float pausedTime = (float)mp.Control.GetCurrentTimeMs() / 1000f;
+			float pausedTime = mp.Control.GetCurrentTimeMs() / 1000f;
 			// At time zero the clip is paused only by the level 3 first-frame hint, so on that
 			// level a tap here resumes it instead of being checked as an answer.
 			if (pausedTime == 0f)

@@ -81,7 +81,7 @@ public class videoR0 : MonoBehaviour
 
 		if (ready==1) 
 		{
-			float timeNow = (float)mp.Control.GetCurrentTimeMs (); //video timestamp
+			float timeNow = mp.Control.GetCurrentTimeMs (); //video timestamp
 
 			// fade is never cleared, so the fade-out at 6.5 s runs at most once per component.
 			if (timeNow > 6500 && fade==0)

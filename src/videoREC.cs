@@ -56,7 +56,7 @@ public class videoREC : MonoBehaviour
 
 		if (ready==1) 
 		{
-			float timeNow = (float)mp.Control.GetCurrentTimeMs (); //video timestamp
+			float timeNow = mp.Control.GetCurrentTimeMs (); //video timestamp
 
 			// Set active every frame once frames are ready. Lines come from the "videoREC" track
 			// at the current time in ms.

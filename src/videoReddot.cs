@@ -61,7 +61,7 @@ public class videoReddot : MonoBehaviour
 
 		if (ready==1) 
 		{
-			float timeNow = (float)mp.Control.GetCurrentTimeMs (); //video timestamp
+			float timeNow = mp.Control.GetCurrentTimeMs (); //video timestamp
 
 			// Subtitle lines come from the "reddot" track, keyed by video time in ms.
 			vPlayer.Instance.CanvasSubtitles.SetActive(true);

@@ -90,11 +90,11 @@ public class videoRs : MonoBehaviour
 
 		if (ready==1) 
 		{
-			float timeNow = (float)mp.Control.GetCurrentTimeMs (); //video timestamp
+			float timeNow = mp.Control.GetCurrentTimeMs (); //video timestamp
 
 			vPlayer.Instance.CanvasSubtitles.SetActive(true);
 			subtitles.Instance.updateWithVideoSeek("kapicis",timeNow);
-			float timeNow2 = (float)mp.Control.GetCurrentTimeMs () / 1000.0f; //video timestamp
+			float timeNow2 = mp.Control.GetCurrentTimeMs () / 1000.0f; //video timestamp
 
 			//sadece level 15
 			if (vPlayer.Instance.gameLevel==15) {
@@ -144,7 +144,7 @@ public class videoRs : MonoBehaviour
 	/// outside a window do nothing, and there is no gameLevel check here.
 	/// </summary>
 	public void checkSense(bool status){
-		float timeNow2 = (float)mp.Control.GetCurrentTimeMs () / 1000.0f; //video timestamp
+		float timeNow2 = mp.Control.GetCurrentTimeMs () / 1000.0f; //video timestamp
 		if (timeNow2 >= 31.0f && timeNow2 <= 36.0f && trueClick1 == 0) {
 			if (!status) {
 				if (PlayerPrefs.GetInt (vPlayer.Instance.selectedGameID + "_sorgu_r_1") == 0) {

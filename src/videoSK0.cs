@@ -68,7 +68,7 @@ public class videoSK0 : MonoBehaviour
 
 		if (ready==1) 
 		{
-			float timeNow = (float)mp.Control.GetCurrentTimeMs (); //video timestamp
+			float timeNow = mp.Control.GetCurrentTimeMs (); //video timestamp
 			vPlayer.Instance.CanvasSubtitles.SetActive(true);
 			subtitles.Instance.updateWithVideoSeek("sk0",timeNow);
 
