@@ -63,8 +63,8 @@ public class mainmenu : MonoBehaviour {
         vPlayer.Instance.firstloop = false;
 		// The save ID is whole seconds since the Unix epoch, so two games created within the same
 		// second share one folder; the int cast lasts until 2038.
-		DateTime VarDate = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
-	   	int unixTimeStamp = (int)(DateTime.UtcNow- VarDate).TotalSeconds;               
+		DateTime unixEpoch = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
+	   	int unixTimeStamp = (int)(DateTime.UtcNow- unixEpoch).TotalSeconds;               
 		var newGameID =  unixTimeStamp.ToString();
         Debug.Log(newGameID);
 		// CreateDirectory does nothing if the folder already exists, so a same-second ID reuses it
@@ -152,10 +152,10 @@ public class mainmenu : MonoBehaviour {
 			if (folderCount == 0) {
                 
                 //if first game
-                int gameFinish = PlayerPrefs.GetInt("game_sense_last");
+                int lastSense = PlayerPrefs.GetInt("game_sense_last");
                 // Only a last-ending sense above the default starting sense of 10 is worth
                 // offering to carry over; the choice then continues in pressTransferFinalYes/No.
-                if (gameFinish>10) {
+                if (lastSense>10) {
 
                     
 
@@ -163,7 +163,7 @@ public class mainmenu : MonoBehaviour {
                     // GameObject.Find only sees active objects, so the canvas must be activated
                     // first.
                     var text = GameObject.Find("TextFinalSense").GetComponent<Text>();
-                    text.text = LocalizationManager.Instance.GetText("TRANSFERSENSE_1") + " " + gameFinish + " "+ LocalizationManager.Instance.GetText("TRANSFERSENSE_2");
+                    text.text = LocalizationManager.Instance.GetText("TRANSFERSENSE_1") + " " + lastSense + " "+ LocalizationManager.Instance.GetText("TRANSFERSENSE_2");
 
                     return;
                 }
@@ -376,15 +376,15 @@ public class mainmenu : MonoBehaviour {
 		gameAudio.Instance.playAudio("click");
 
         //if the last game's sense is above 10 show the final transfer window
-        int gameFinish = PlayerPrefs.GetInt("game_sense_last");
-        if (gameFinish > 10)
+        int lastSense = PlayerPrefs.GetInt("game_sense_last");
+        if (lastSense > 10)
         {
 
 
 
             CanvasTransferFinal.SetActive(true);
             var text = GameObject.Find("TextFinalSense").GetComponent<Text>();
-            text.text = LocalizationManager.Instance.GetText("TRANSFERSENSE_1") + " " + gameFinish + " " + LocalizationManager.Instance.GetText("TRANSFERSENSE_2");
+            text.text = LocalizationManager.Instance.GetText("TRANSFERSENSE_1") + " " + lastSense + " " + LocalizationManager.Instance.GetText("TRANSFERSENSE_2");
 
         }
         else

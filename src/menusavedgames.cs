@@ -4,7 +4,6 @@ using UnityEngine.UI;
 using System;
 using Random = UnityEngine.Random;
 using System.IO;
-using System.Globalization;
 
 /// <summary>
 /// Lists saved playthroughs as buttons, rebuilt every time the panel is enabled.
@@ -45,16 +44,14 @@ public class menusavedgames : MonoBehaviour {
 				GameObject folderButton = Instantiate(btnSave);
 
 				// The button date is the folder's creation time, not the last played time.
-				var zamanchange = info.CreationTime;
-				var str = zamanchange.ToString("O");
-				System.DateTime result = System.DateTime.ParseExact(str, "O", CultureInfo.InvariantCulture);
+				var created = info.CreationTime;
 				 
-				folderButton.transform.GetComponentInChildren<Text> ().text = result.ToLongDateString () 
-					+ "\n" + result.ToLongTimeString () 
+				folderButton.transform.GetComponentInChildren<Text> ().text = created.ToLongDateString () 
+					+ "\n" + created.ToLongTimeString () 
 					+"\n"
 					+ senseInt
 					+"/"
-					+maxInt + string.Empty;
+					+maxInt;
 				// id is declared inside the loop, so each listener captures its own folder.
 				folderButton.GetComponent<Button> ().onClick.AddListener (() => { loadUserDatas(id); }); 
 				folderButton.transform.SetParent(folderPanel);

@@ -73,9 +73,9 @@ public class menuwait : MonoBehaviour {
 			
 				// waitTime holds a DateTime.ToBinary value as a string; Convert throws if it is
 				// missing or not numeric.
-				long temp = Convert.ToInt64 (PlayerPrefs.GetString ("waitTime"));
+				long waitTimeBinary = Convert.ToInt64 (PlayerPrefs.GetString ("waitTime"));
 			
-				DateTime oldDate = DateTime.FromBinary (temp);
+				DateTime oldDate = DateTime.FromBinary (waitTimeBinary);
 				TimeSpan difference = currentDate.Subtract (oldDate);
 			
 				// Once the stored time has passed, sense is refilled with 10 and the timer stops

@@ -73,12 +73,12 @@ public class packs : MonoBehaviour {
 			currentDate = System.DateTime.Now;
 			// waitTime holds a DateTime.ToBinary value as a string; Convert.ToInt64 throws if it
 			// is missing or not a number.
-			long temp = Convert.ToInt64(PlayerPrefs.GetString("waitTime"));
-			System.DateTime oldDate = System.DateTime.FromBinary(temp);
+			long waitTimeBinary = Convert.ToInt64(PlayerPrefs.GetString("waitTime"));
+			System.DateTime oldDate = System.DateTime.FromBinary(waitTimeBinary);
 			System.TimeSpan difference = currentDate.Subtract(oldDate);
 			// difference is negative while waitTime lies ahead, so both parts are negated; Minutes
 			// drops hours, so a wait of 1:05:00 shows as 05:00.
-			string str = string.Format("{0:D2}:{1:D2}", -difference.Minutes, -difference.Seconds);
+			string remaining = string.Format("{0:D2}:{1:D2}", -difference.Minutes, -difference.Seconds);
 			// Within one second of waitTime the label goes back to the watch-ad text, but the
 			// button is not re-enabled here.
 			if (difference.TotalSeconds>-1){
@@ -87,7 +87,7 @@ public class packs : MonoBehaviour {
 			}else{
 				btnAds.interactable = false;
 				btnAds.gameObject.GetComponentInChildren<Text>().color = new Color(1f,1f,1f,0.5f);
-				btnAds.gameObject.GetComponentInChildren<Text>().text = str;
+				btnAds.gameObject.GetComponentInChildren<Text>().text = remaining;
 			}
 		}
 	}

@@ -22,12 +22,11 @@ public class settings : MonoBehaviour {
 		currentLang = LocalizationManager.Instance.languages[LocalizationManager.Instance.currentLanguageID];
 	}
 	public void pressedLang(){
-		int iLang = LocalizationManager.Instance.languages.Count;
-		int tempID = LocalizationManager.Instance.currentLanguageID;
+		int languageCount = LocalizationManager.Instance.languages.Count;
 		// Steps to the next language and wraps to 0 after the last, e.g. with 3 languages ID 2
 		// becomes 0.
-		int newLang = tempID+1;
-		if (newLang > iLang-1){
+		int newLang = LocalizationManager.Instance.currentLanguageID+1;
+		if (newLang > languageCount-1){
 			newLang = 0;
 		}
 		selectedLang = LocalizationManager.Instance.languages[newLang];
