@@ -11,7 +11,7 @@ public class intro : MonoBehaviour
 	public GameObject CanvasLoading;
 	
 	private int done = 0;
-	private int v = 1;
+	private int videoNumber = 1;
 	private int ready = 0;
 	public MediaPlayer mp;
 	void Start ()
@@ -58,7 +58,7 @@ public class intro : MonoBehaviour
 	void OnEnd()
 	{
 		Debug.Log("OnEnd");
-		if(v == 1)
+		if(videoNumber == 1)
 		{
 			int already = PlayerPrefs.GetInt("intro2");
 			// The flag is saved before the second video opens, so quitting partway still skips it
@@ -66,7 +66,7 @@ public class intro : MonoBehaviour
 			if(already == 0)
 			{				
 				PlayerPrefs.SetInt("intro2", 1);	
-				v = 2;
+				videoNumber = 2;
 				// ready is cleared so Update does not read the time of the closing video.
 				ready = 0;					
 				mp.OpenVideoFromFile(MediaPlayer.FileLocation.RelativeToStreamingAssetsFolder, "brivebex2.mp4", true);
@@ -82,9 +82,9 @@ public class intro : MonoBehaviour
 				}
 			}
 		}
-		else if(v == 2)
+		else if(videoNumber == 2)
 		{
-			v = 3;
+			videoNumber = 3;
 			CanvasLoading.SetActive(true);
 			UnityEngine.SceneManagement.SceneManager.LoadScene("main",UnityEngine.SceneManagement.LoadSceneMode.Single);
 		}		
@@ -99,7 +99,7 @@ public class intro : MonoBehaviour
 			
 			// The overlay text appears once the second video passes 3 seconds, 3000 ms divided by
 			// 1000.
-			if(v == 2 && currentTime > 3)
+			if(videoNumber == 2 && currentTime > 3)
 			{
 				CanvasText.SetActive(true);
 			}

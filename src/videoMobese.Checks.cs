@@ -350,7 +350,6 @@ public partial class videoMobese : MonoBehaviour
 
             gameAudio.Instance.playAudio("zoom", 0f);
 
-            Vector3 oldPos = image.transform.localPosition;
             Vector3 newPos = new Vector3(0, 0);
 
             if (area == 1)
@@ -415,9 +414,9 @@ public partial class videoMobese : MonoBehaviour
             for (float t = 0.0f; t <= 1; t += Time.deltaTime * 1.5f)
             {
                 image.transform.localScale = new Vector3(t + 1, t + 1, t + 1);
-                // The offset is newPos·t, not an interpolation from oldPos. The image therefore
-                // starts from the origin, and the "current" x or y in the middle areas is scaled
-                // by t as well.
+                // The offset is newPos·t, not an interpolation from the old position. The image
+                // therefore starts from the origin, and the "current" x or y in the middle areas
+                // is scaled by t as well.
                 image.transform.localPosition = new Vector3(newPos.x * t, newPos.y * t);
 
                 imageMP.transform.localScale = new Vector3(t + 1, t + 1, t + 1);
@@ -434,13 +433,13 @@ public partial class videoMobese : MonoBehaviour
             // The answer buttons become clickable only after the zoom ends. Any Button in the
             // scene whose name contains "ButtonFalse" is enabled, and all of them are painted the
             // same red as btnTrue so the right one cannot be told apart.
-            var btns = FindObjectsOfType<Button>();
-            foreach (var obje in btns)
+            var buttons = FindObjectsOfType<Button>();
+            foreach (var button in buttons)
             {
-                if (obje.name.Contains("ButtonFalse") == true)
+                if (button.name.Contains("ButtonFalse"))
                 {
-                    obje.GetComponent<Image>().color = new Color(1f, 0f, 0f, 1);
-                    obje.interactable = true;
+                    button.GetComponent<Image>().color = new Color(1f, 0f, 0f, 1);
+                    button.interactable = true;
                 }
             }
 

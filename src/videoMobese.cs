@@ -406,12 +406,12 @@ public partial class videoMobese : MonoBehaviour
 				imageTrue.color = new Color(1f, 1f, 1f, 1f);
 				imageTrue.transform.position = btnTrue.transform.position;
 				Button[] buttons = UnityEngine.Object.FindObjectsOfType<Button>();
-				foreach (Button button2 in buttons)
+				foreach (Button button in buttons)
 				{
-					if (button2.name.Contains("ButtonFalse"))
+					if (button.name.Contains("ButtonFalse"))
 					{
-						button2.GetComponent<Image>().color = new Color(0f, 0f, 0f, 1f);
-						button2.interactable = false;
+						button.GetComponent<Image>().color = new Color(0f, 0f, 0f, 1f);
+						button.interactable = false;
 					}
 				}
 				// The stored failsense total counts every life spent on this level under this game
@@ -493,14 +493,14 @@ public partial class videoMobese : MonoBehaviour
 				imageTrue.color = new Color(0f, 0f, 0f, 0f);
 				imageTrue.transform.position = btnTrue.transform.position;
 				Button[] buttons = UnityEngine.Object.FindObjectsOfType<Button>();
-				foreach (Button button3 in buttons)
+				foreach (Button button in buttons)
 				{
-					if (button3.name.Contains("ButtonFalse"))
+					if (button.name.Contains("ButtonFalse"))
 					{
-						button3.GetComponent<Image>().color = new Color(0f, 0f, 0f, 0f);
+						button.GetComponent<Image>().color = new Color(0f, 0f, 0f, 0f);
 						// The wrong-answer buttons are made clear but interactable again so the
 						// next round starts with them live.
-						button3.interactable = true;
+						button.interactable = true;
 					}
 				}
 				successLevel();
@@ -585,12 +585,12 @@ public partial class videoMobese : MonoBehaviour
 			btnTrue.GetComponent<Image>().color = new Color(1f, 0f, 0f, 0f);
 			btnTrue.interactable = true;
 			Button[] resetButtons = UnityEngine.Object.FindObjectsOfType<Button>();
-			foreach (Button button2 in resetButtons)
+			foreach (Button button in resetButtons)
 			{
-				if (button2.name.Contains("ButtonFalse"))
+				if (button.name.Contains("ButtonFalse"))
 				{
-					button2.GetComponent<Image>().color = new Color(1f, 0f, 0f, 0f);
-					button2.interactable = true;
+					button.GetComponent<Image>().color = new Color(1f, 0f, 0f, 0f);
+					button.interactable = true;
 				}
 			}
 			if (status == 0)
