@@ -142,12 +142,12 @@ public class computerpass : MonoBehaviour
 			if(stringLcd == "25341")
 			{
 				gameAudio.Instance.playAudioNotif("notif");
-				imgLcd.GetComponent<Image>().color = new Color32(0,190,25,255);
+				imgLcd.color = new Color32(0,190,25,255);
 				StartCoroutine(passwordTrue());
 			}
 			else
 			{
-				imgLcd.GetComponent<Image>().color = new Color32(255,0,0,255);
+				imgLcd.color = new Color32(255,0,0,255);
 				StartCoroutine(fadeLcd());
 				vPlayer.Instance.senseDown(1);
 				// The spoken hint plays only on the first wrong entry in this component's
@@ -162,7 +162,7 @@ public class computerpass : MonoBehaviour
 				// ticks, waitTime minutes from now.
 				if(vPlayer.Instance.senseLevel == 0)
 				{
-					imgLcd.GetComponent<Image>().color = new Color32(242,242,242,255);
+					imgLcd.color = new Color32(242,242,242,255);
 					textLcd.text = "";
 					stringLcd = "";
 					checking = false;
@@ -204,11 +204,11 @@ public class computerpass : MonoBehaviour
 			}
 			else
 			{
-				int fcount = PlayerPrefs.GetInt(vPlayer.Instance.selectedGameID+"_pass_failcount_"+ vPlayer.Instance.gameLevel);
-				fcount = fcount + 1;
-				PlayerPrefs.SetInt(vPlayer.Instance.selectedGameID+"_pass_failcount_"+ vPlayer.Instance.gameLevel,fcount);
-				Debug.Log(vPlayer.Instance.selectedGameID+"_passfail_count_"+vPlayer.Instance.gameLevel+":"+fcount);
-				if(fcount >= 3)
+				int failCount = PlayerPrefs.GetInt(vPlayer.Instance.selectedGameID+"_pass_failcount_"+ vPlayer.Instance.gameLevel);
+				failCount = failCount + 1;
+				PlayerPrefs.SetInt(vPlayer.Instance.selectedGameID+"_pass_failcount_"+ vPlayer.Instance.gameLevel,failCount);
+				Debug.Log(vPlayer.Instance.selectedGameID+"_passfail_count_"+vPlayer.Instance.gameLevel+":"+failCount);
+				if(failCount >= 3)
 				{
 					if(PlayerPrefs.GetString(vPlayer.Instance.selectedGameID+"_asistactive_"+vPlayer.Instance.gameLevel) != "OK")
 					{
@@ -225,7 +225,7 @@ public class computerpass : MonoBehaviour
 	/// </summary>
 	IEnumerator fadeLcd() {
 		yield return new WaitForSeconds(1f);
-		imgLcd.GetComponent<Image>().color = new Color32(242,242,242,255);
+		imgLcd.color = new Color32(242,242,242,255);
 		textLcd.text = "";
 		stringLcd = "";
 		checking = false;
@@ -237,7 +237,7 @@ public class computerpass : MonoBehaviour
 	/// </summary>
 	IEnumerator passwordTrue() {
 		yield return new WaitForSeconds(1f);
-		imgLcd.GetComponent<Image>().color = new Color32(242,242,242,255);
+		imgLcd.color = new Color32(242,242,242,255);
 		textLcd.text = "";
 		stringLcd = "";
 		checking = false;
@@ -250,7 +250,7 @@ public class computerpass : MonoBehaviour
 	public void pressClose()
 	{
 		// Hiding the keypad stops a pending result coroutine, so its reset is done here.
-		imgLcd.GetComponent<Image>().color = new Color32(242,242,242,255);
+		imgLcd.color = new Color32(242,242,242,255);
 		checking = false;
 		textLcd.text = "";
 		stringLcd = "";

@@ -38,7 +38,7 @@ public class mobeseTitle : MonoBehaviour
             // Alpha runs from 0.1 up to 1.1 and back each two seconds, so the text blinks but
             // never fully vanishes. For example, at Time.time 2.5 PingPong gives 0.5 and alpha
             // 0.6; values above 1 display as fully opaque.
-            CanvasMobeseHintAsist.gameObject.GetComponent<Text>().color = new Color(1f, 0f, 0f, Mathf.PingPong(Time.time, 1) + 0.1f);
+            CanvasMobeseHintAsist.color = new Color(1f, 0f, 0f, Mathf.PingPong(Time.time, 1) + 0.1f);
         }
     }
 
@@ -283,10 +283,10 @@ public class mobeseTitle : MonoBehaviour
 
     /// <summary>
     /// Every hint is hidden and zeroed first, so at most one of hints 2 to 4 is visible after the
-    /// call. With t 0 nothing is shown, and hint 1 is only scheduled for hiding from level 6 up.
-    /// With t 1 or any other value, everything stays hidden.
+    /// call. With hint 0 nothing is shown, and hint 1 is only scheduled for hiding from level 6 up.
+    /// With hint 1 or any other value, everything stays hidden.
     /// </summary>
-    public void showHint(int t = 0)
+    public void showHint(int hint = 0)
     {
         CanvasMobeseHint.gameObject.SetActive(false);
         CanvasMobeseHint2.gameObject.SetActive(false);
@@ -298,26 +298,26 @@ public class mobeseTitle : MonoBehaviour
         CanvasMobeseHint3.canvasRenderer.SetAlpha(0f);
         CanvasMobeseHint4.canvasRenderer.SetAlpha(0f);
 
-        if (t == 0)
+        if (hint == 0)
         {
             if (vPlayer.Instance.gameLevel > 5)
             {
-                // Passes t (0 here) as the hint selector, so this hides hint 1. The 5 goes into
+                // Passes hint (0 here) as the hint selector, so this hides hint 1. The 5 goes into
                 // the unused first parameter.
-                StartCoroutine(hideHint(5, t));
+                StartCoroutine(hideHint(5, hint));
             }
         }
-        else if (t == 2)
+        else if (hint == 2)
         {
             CanvasMobeseHint2.gameObject.SetActive(true);
             CanvasMobeseHint2.canvasRenderer.SetAlpha(1f);
         }
-        else if (t == 3)
+        else if (hint == 3)
         {
             CanvasMobeseHint3.gameObject.SetActive(true);
             CanvasMobeseHint3.canvasRenderer.SetAlpha(1f);
         }
-        else if (t == 4)
+        else if (hint == 4)
         {
             CanvasMobeseHint4.gameObject.SetActive(true);
             CanvasMobeseHint4.canvasRenderer.SetAlpha(1f);
