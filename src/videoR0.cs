@@ -52,9 +52,9 @@ public class videoR0 : MonoBehaviour
 		vPlayer.Instance.CanvasEskalText1.canvasRenderer.SetAlpha(0.01f);
 		vPlayer.Instance.CanvasEskalText2.canvasRenderer.SetAlpha(0.01f);
 		vPlayer.Instance.CanvasEskalText3.canvasRenderer.SetAlpha(0.01f);
-		vPlayer.Instance.CanvasEskalText1.GetComponent<Text> ().enabled = false;
-		vPlayer.Instance.CanvasEskalText2.GetComponent<Text> ().enabled = true;
-		vPlayer.Instance.CanvasEskalText3.GetComponent<Text> ().enabled = false;
+		vPlayer.Instance.CanvasEskalText1.enabled = false;
+		vPlayer.Instance.CanvasEskalText2.enabled = true;
+		vPlayer.Instance.CanvasEskalText3.enabled = false;
 		StartCoroutine (showingText());
 	}
 

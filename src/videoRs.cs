@@ -94,17 +94,17 @@ public class videoRs : MonoBehaviour
 
 			vPlayer.Instance.CanvasSubtitles.SetActive(true);
 			subtitles.Instance.updateWithVideoSeek("kapicis",timeNow);
-			float timeNow2 = mp.Control.GetCurrentTimeMs () / 1000.0f; //video timestamp
+			float timeNowSeconds = mp.Control.GetCurrentTimeMs () / 1000.0f; //video timestamp
 
 			//sadece level 15
 			if (vPlayer.Instance.gameLevel==15) {
 				// The answer windows are 31–36, 58–63 and 97–102 s. The bounds are exclusive here
 				// but inclusive in checkSense.
-				if (timeNow2 > 31.0f && timeNow2 < 36.0f) {
+				if (timeNowSeconds > 31.0f && timeNowSeconds < 36.0f) {
 					vPlayer.Instance.cDown ();
-				} else if (timeNow2 > 58.0f && timeNow2 < 63.0f) {
+				} else if (timeNowSeconds > 58.0f && timeNowSeconds < 63.0f) {
 					vPlayer.Instance.cDown ();
-				} else if (timeNow2 > 97.0f && timeNow2 < 102.0f) {
+				} else if (timeNowSeconds > 97.0f && timeNowSeconds < 102.0f) {
 					vPlayer.Instance.cDown ();
 				} else {
 					vPlayer.Instance.cReset ();
@@ -113,21 +113,21 @@ public class videoRs : MonoBehaviour
 
 				// A window that passes with no tap costs sDown(true, 5) once. checkSense sets the
 				// End flag so that this is skipped.
-				if (timeNow2 > 36.0f && trueClick1End == 0) {
+				if (timeNowSeconds > 36.0f && trueClick1End == 0) {
 					trueClick1End = 1;
 					vPlayer.Instance.sDown (true, 5);
 				}
-				if (timeNow2 > 63.0f && trueClick2End == 0) {
+				if (timeNowSeconds > 63.0f && trueClick2End == 0) {
 					trueClick2End = 1;
 					vPlayer.Instance.sDown (true, 5);
 				}
-				if (timeNow2 > 102.0f && trueClick3End == 0) {
+				if (timeNowSeconds > 102.0f && trueClick3End == 0) {
 					trueClick3End = 1;
 					vPlayer.Instance.sDown (true, 5);
 				}
 
 				// Fires once at 258 s and marks Mobese as unread for this game.
-				if (timeNow2 > 258.0f && notif1 == 0) {
+				if (timeNowSeconds > 258.0f && notif1 == 0) {
 					notif1 = 1;
 					vPlayer.Instance.showNotif("mobese", LocalizationManager.Instance.GetText("MOBESE_NEW"),0.0f,0.0f);
 					PlayerPrefs.SetInt (vPlayer.Instance.selectedGameID + "unreadMobese", 1);
@@ -144,8 +144,8 @@ public class videoRs : MonoBehaviour
 	/// outside a window do nothing, and there is no gameLevel check here.
 	/// </summary>
 	public void checkSense(bool status){
-		float timeNow2 = mp.Control.GetCurrentTimeMs () / 1000.0f; //video timestamp
-		if (timeNow2 >= 31.0f && timeNow2 <= 36.0f && trueClick1 == 0) {
+		float timeNowSeconds = mp.Control.GetCurrentTimeMs () / 1000.0f; //video timestamp
+		if (timeNowSeconds >= 31.0f && timeNowSeconds <= 36.0f && trueClick1 == 0) {
 			if (!status) {
 				if (PlayerPrefs.GetInt (vPlayer.Instance.selectedGameID + "_sorgu_r_1") == 0) {
 					PlayerPrefs.SetInt (vPlayer.Instance.selectedGameID + "_sorgu_r_1", 1);
@@ -156,7 +156,7 @@ public class videoRs : MonoBehaviour
 			}
 			trueClick1 = 1;
 			trueClick1End = 1;
-		} else if (timeNow2 >= 58.0f && timeNow2 <= 63.0f && trueClick2 == 0) {
+		} else if (timeNowSeconds >= 58.0f && timeNowSeconds <= 63.0f && trueClick2 == 0) {
 			if (status) {
 				if (PlayerPrefs.GetInt (vPlayer.Instance.selectedGameID + "_sorgu_r_2") == 0) {
 					PlayerPrefs.SetInt (vPlayer.Instance.selectedGameID + "_sorgu_r_2", 1);
@@ -167,7 +167,7 @@ public class videoRs : MonoBehaviour
 			}
 			trueClick2 = 1;
 			trueClick2End = 1;
-		} else if (timeNow2 >= 97.0f && timeNow2 <= 102.0f && trueClick3 == 0) {
+		} else if (timeNowSeconds >= 97.0f && timeNowSeconds <= 102.0f && trueClick3 == 0) {
 			if (!status) {
 				if (PlayerPrefs.GetInt (vPlayer.Instance.selectedGameID + "_sorgu_r_3") == 0) {
 					PlayerPrefs.SetInt (vPlayer.Instance.selectedGameID + "_sorgu_r_3", 1);
@@ -178,8 +178,6 @@ public class videoRs : MonoBehaviour
 			}
 			trueClick3 = 1;
 			trueClick3End = 1;
-		} else {
-			
 		}
 	}
 

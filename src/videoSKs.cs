@@ -113,10 +113,10 @@ public class videoSKs : MonoBehaviour
         if (ready == 1)
         {
             // Subtitles take the time in milliseconds.
-            float currentS1 = mp.Control.GetCurrentTimeMs();
+            float currentMs = mp.Control.GetCurrentTimeMs();
 
             vPlayer.Instance.CanvasSubtitles.SetActive(true);
-            subtitles.Instance.updateWithVideoSeek("sks", currentS1);
+            subtitles.Instance.updateWithVideoSeek("sks", currentMs);
 
             // Windows are checked in seconds. For example, 58500 ms gives 58.5 s, which is inside
             // the first window.

@@ -62,10 +62,10 @@ public class videoWebcam : MonoBehaviour
         if(ready == 1)
         {
             // Time stays in milliseconds, as the subtitles expect.
-            float currentS = mp.Control.GetCurrentTimeMs();
+            float currentMs = mp.Control.GetCurrentTimeMs();
 
             vPlayer.Instance.CanvasSubtitles.SetActive(true);
-            subtitles.Instance.updateWithVideoSeek("webcam", currentS);
+            subtitles.Instance.updateWithVideoSeek("webcam", currentMs);
         }
     }
 }

@@ -57,10 +57,10 @@ public class videoprewait : MonoBehaviour
         if(ready == 1)
         {
             // Time stays in milliseconds, as the subtitles expect.
-            float currentS = mp.Control.GetCurrentTimeMs();
+            float currentMs = mp.Control.GetCurrentTimeMs();
 
             vPlayer.Instance.CanvasSubtitles.SetActive(true);
-            subtitles.Instance.updateWithVideoSeek("prewait", currentS);
+            subtitles.Instance.updateWithVideoSeek("prewait", currentMs);
         }
     }
 }
