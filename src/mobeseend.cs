@@ -111,13 +111,11 @@ public class mobeseend : MonoBehaviour
 
             if (vPlayer.Instance.mobeseEndReflex < 10)
             {
-                string chkReflex = string.Format("00:0{0:F2}", vPlayer.Instance.mobeseEndReflex);
-                textReflex.text = chkReflex;
+                textReflex.text = string.Format("00:0{0:F2}", vPlayer.Instance.mobeseEndReflex);
             }
             else
             {
-                string chkReflex = string.Format("00:{0:F2}", vPlayer.Instance.mobeseEndReflex);
-                textReflex.text = chkReflex;
+                textReflex.text = string.Format("00:{0:F2}", vPlayer.Instance.mobeseEndReflex);
             }
 
             if (vPlayer.Instance.mobeseEndStar == 1)

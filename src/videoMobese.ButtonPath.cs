@@ -7158,13 +7158,13 @@ public partial class videoMobese : MonoBehaviour
 		}
 		// Keyframes are in a 1136-wide reference space. On a 2272-wide screen scale is 2, so x 400
 		// becomes 800.
-		float scale = (float)Screen.width / 1136f;
+		float scale = Screen.width / 1136f;
 		// At width 1000 the strip is 562.5 tall.
-		float videoHeight = (float)((Screen.width / 16f) * 9);
+		float videoHeight = (Screen.width / 16f) * 9;
 		// This is half the space left over once a 16:9 strip the full screen width is placed. At
 		// 2272x1280 the strip is 1278 tall, so offsetY is 1. When the screen is shorter than 16:9,
 		// offsetY is negative.
-		float offsetY = ((float)Screen.height - videoHeight) / 2f;
+		float offsetY = (Screen.height - videoHeight) / 2f;
 		// y is scaled by the width ratio too, then shifted by offsetY, so a key's y is measured
 		// from the bottom of the 16:9 strip. Hidden keys at 20000 scale up as well and stay off
 		// screen.
