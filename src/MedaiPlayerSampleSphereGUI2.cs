@@ -57,37 +57,37 @@ public class MedaiPlayerSampleSphereGUI2 : MonoBehaviour
 
 		if (subStatus == 1)
 		{
-			int x = scrMedia.GetSeekPosition ();
+			int seekPosition = scrMedia.GetSeekPosition ();
 			// Ranges are checked in order and the first match wins, so in the 13000–13500 overlap
 			// subSKs_58 shows. Bounds are exclusive, so at exactly 6500 or 26000 the text clears.
-			if (x > 1500 && x < 3500)
+			if (seekPosition > 1500 && seekPosition < 3500)
 			{
 				subText.text = LocalizationManager.Instance.GetText ("sub360e_1");
-			}else if (x > 4300 && x < 6500)
+			}else if (seekPosition > 4300 && seekPosition < 6500)
 			{
 				subText.text = LocalizationManager.Instance.GetText ("sub360e_2");
-			}else if (x > 6500 && x < 8500)
+			}else if (seekPosition > 6500 && seekPosition < 8500)
 			{
 				subText.text = LocalizationManager.Instance.GetText ("sub360e_1");
-			}else if (x > 10000 && x < 13500)
+			}else if (seekPosition > 10000 && seekPosition < 13500)
 			{
 				subText.text = LocalizationManager.Instance.GetText ("subSKs_58");
-			}else if (x > 13000 && x < 17500)
+			}else if (seekPosition > 13000 && seekPosition < 17500)
 			{
 				subText.text = LocalizationManager.Instance.GetText ("subSKs_59");
-			}else if (x > 22500 && x < 23500)
+			}else if (seekPosition > 22500 && seekPosition < 23500)
 			{
 				subText.text = LocalizationManager.Instance.GetText ("sub360e_3");
-			}else if (x > 24500 && x < 26000)
+			}else if (seekPosition > 24500 && seekPosition < 26000)
 			{
 				subText.text = LocalizationManager.Instance.GetText ("sub360e_4");
-			}else if (x > 26000 && x < 28000)
+			}else if (seekPosition > 26000 && seekPosition < 28000)
 			{
 				subText.text = LocalizationManager.Instance.GetText ("sub360e_5");
-			}else if (x > 28000 && x < 31000)
+			}else if (seekPosition > 28000 && seekPosition < 31000)
 			{
 				subText.text = LocalizationManager.Instance.GetText ("sub360e_6");
-			}else if (x > 31000 && x < 32500)
+			}else if (seekPosition > 31000 && seekPosition < 32500)
 			{
 				subText.text = LocalizationManager.Instance.GetText ("sub360e_7");
 			}else 
